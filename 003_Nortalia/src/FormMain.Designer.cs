@@ -95,6 +95,7 @@ namespace Nortalia
             this.Menue.AutoScrollMargin = new System.Drawing.Size(0, 0);
             this.Menue.AutoScrollMinSize = new System.Drawing.Size(0, 0);
             this.Menue.Items.AddRange(new Telerik.WinControls.RadItem[] {
+            this.tabItem5,
             this.tabItem1,
             this.tabItem2,
             this.tabItem3,
@@ -581,6 +582,7 @@ namespace Nortalia
             this.radButton6.TabIndex = 4;
             this.radButton6.Text = "پرداخت جمعی";
             this.radButton6.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
+            this.radButton6.Click += new System.EventHandler(this.btnPardakhtKol_Click);
             // 
             // radButton7
             // 
@@ -594,6 +596,7 @@ namespace Nortalia
             this.radButton7.TabIndex = 3;
             this.radButton7.Text = "پرداخت ها";
             this.radButton7.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
+            this.radButton7.Click += new System.EventHandler(this.btnPardakht_Click);
             // 
             // radButton3
             // 
@@ -607,6 +610,7 @@ namespace Nortalia
             this.radButton3.TabIndex = 2;
             this.radButton3.Text = "لیست خرید ها";
             this.radButton3.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
+            this.radButton3.Click += new System.EventHandler(this.btnKharidMah_Click);
             // 
             // radButton2
             // 
@@ -620,6 +624,7 @@ namespace Nortalia
             this.radButton2.TabIndex = 1;
             this.radButton2.Text = "تهیه صورت بار";
             this.radButton2.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
+            this.radButton2.Click += new System.EventHandler(this.btnSoorat_Click);
             // 
             // tarikhShamsi1
             // 

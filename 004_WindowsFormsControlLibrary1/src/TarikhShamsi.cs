@@ -6,13 +6,13 @@ namespace WindowsFormsControlLibrary1
 {
     public partial class TarikhShamsi : UserControl
     {
+        private static readonly PersianCalendar calendar = new PersianCalendar();
+
         /// <summary>
         /// The program's working date, "yyyy/mm/dd" in the Persian calendar: today when the
         /// program starts, then the date last moved to with UpTarikh or DownTarikh.
         /// </summary>
         public static string Tarikh = Format(DateTime.Today);
-
-        private static readonly PersianCalendar calendar = new PersianCalendar();
 
         public TarikhShamsi()
         {

@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for WinForms (Telerik.WinControls.UI), which no registry here serves.
 // Only the members that the project's files use, built on the Windows Forms controls.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -76,12 +77,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get; private set; }
         public string ThemeName { get; set; }
 
-        /// <summary>Wrapping text keeps the label at its set size.</summary>
-        public bool TextWrap
-        {
-            get { return !AutoSize; }
-            set { AutoSize = !value; }
-        }
+        public bool TextWrap { get; set; }
     }
 
     public class RadPanel : Panel, ISupportInitialize
@@ -214,9 +210,24 @@ namespace Telerik.WinControls.UI
         BothSides
     }
 
-    /// <summary>A strip of tabs; each tab shows its ContentPanel while it is chosen.</summary>
-    public class RadTabStrip : TabControl, ISupportInitialize
+    /// <summary>
+    /// A strip of tabs; each tab shows its ContentPanel while it is chosen. With RightToLeft the
+    /// tabs run from the right and each panel's controls are mirrored, as the real strip lays
+    /// them out.
+    /// </summary>
+    public class RadTabStrip : Panel, ISupportInitialize
     {
+        private readonly TabItemCollection items;
+        private readonly FlowLayoutPanel header = new FlowLayoutPanel();
+
+        public RadTabStrip()
+        {
+            items = new TabItemCollection(this);
+            header.Dock = DockStyle.Top;
+            header.Height = 30;
+            Controls.Add(header);
+        }
+
         public void BeginInit()
         {
         }
@@ -225,23 +236,41 @@ namespace Telerik.WinControls.UI
         {
         }
 
-        private readonly TabItemCollection items;
-
-        public RadTabStrip()
-        {
-            items = new TabItemCollection(this);
-        }
-
         public TabItemCollection Items { get { return items; } }
         public string ThemeName { get; set; }
         public int ScrollOffsetStep { get; set; }
         public TabScrollButtonsPosition TabScrollButtonsPosition { get; set; }
-        public Size AutoScrollMargin { get; set; }
-        public Size AutoScrollMinSize { get; set; }
+
+        internal void Select(TabItem tab)
+        {
+            foreach (TabItem item in items.Tabs)
+            {
+                item.Visible = item == tab;
+                item.Header.FlatStyle = item == tab ? FlatStyle.Flat : FlatStyle.Standard;
+            }
+            tab.BringToFront();
+        }
+
+        protected override void OnRightToLeftChanged(EventArgs e)
+        {
+            base.OnRightToLeftChanged(e);
+            header.FlowDirection = RightToLeft == RightToLeft.Yes ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (RightToLeft != RightToLeft.Yes)
+                return;
+            foreach (TabItem item in items.Tabs)
+                foreach (Control control in item.Controls)
+                    control.Left = ClientSize.Width - control.Right;
+        }
 
         public class TabItemCollection
         {
             private readonly RadTabStrip owner;
+            internal readonly List<TabItem> Tabs = new List<TabItem>();
 
             public TabItemCollection(RadTabStrip owner)
             {
@@ -250,20 +279,23 @@ namespace Telerik.WinControls.UI
 
             public void AddRange(params RadItem[] tabs)
             {
-                owner.TabPages.AddRange(tabs);
-                foreach (RadItem tab in tabs)
+                foreach (TabItem tab in tabs)
                 {
-                    TabItem item = tab as TabItem;
-                    if (item != null && item.IsSelected)
-                        owner.SelectedTab = item;
+                    Tabs.Add(tab);
+                    tab.Dock = DockStyle.Fill;
+                    owner.Controls.Add(tab);
+                    owner.header.Controls.Add(tab.Header);
+                    tab.Header.KeyDown += (sender, e) => owner.OnKeyDown(e);
+                    tab.Header.Click += (sender, e) => owner.Select(tab);
                 }
+                owner.Select(Tabs[0]);
             }
         }
     }
 
     public class TabItem : RadItem
     {
-        private bool isSelected;
+        internal readonly Button Header = new Button { AutoSize = true };
 
         /// <summary>The tab's page is its own content panel.</summary>
         public TabItem ContentPanel { get { return this; } }
@@ -272,18 +304,25 @@ namespace Telerik.WinControls.UI
 
         public bool IsSelected
         {
-            get
-            {
-                TabControl strip = Parent as TabControl;
-                return strip != null ? strip.SelectedTab == this : isSelected;
-            }
+            get { return Visible; }
             set
             {
-                isSelected = value;
-                TabControl strip = Parent as TabControl;
+                RadTabStrip strip = Parent as RadTabStrip;
                 if (value && strip != null)
-                    strip.SelectedTab = this;
+                    strip.Select(this);
             }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Header.Text = Text;
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            Header.Font = Font;
         }
     }
 }

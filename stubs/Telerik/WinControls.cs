@@ -30,7 +30,7 @@ namespace Telerik.WinControls
     }
 
     /// <summary>An element of a control: here only a tab of RadTabStrip is one.</summary>
-    public class RadItem : TabPage
+    public class RadItem : Panel
     {
     }
 

@@ -643,11 +643,11 @@ namespace Nortalia
             if (r1 == DialogResult.Yes)
             {
                 // First the receipt row is deleted, then its amount is taken off the customer's
-                // variz total. Both commands run on the shared connection opened just below.
+                // daryaft total. Both commands run on the shared connection opened just below.
                 var cmd = new SqlCommand("DELETE FROM Daryaft WHERE daryaftKey=@p", con);
                 cmd.Parameters.AddWithValue("@p", DaryaftKey);
 
-                var cmd1 = new SqlCommand("UPDATE HesabMoshtari SET variz=variz-@v WHERE moshtari#=@gh", con);
+                var cmd1 = new SqlCommand("UPDATE HesabMoshtari SET daryaft=daryaft-@v WHERE moshtari#=@gh", con);
 
                 cmd1.Parameters.AddWithValue("@v", MablaghDaryafti);
                 cmd1.Parameters.AddWithValue("@gh", MoshtariKey);

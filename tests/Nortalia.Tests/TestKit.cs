@@ -27,7 +27,8 @@ namespace Nortalia.Tests
         /// </summary>
         public static IDisposable ProgramFiles()
         {
-            return new BesideHost();
+            bool sameFolder = Path.GetFullPath(Application.StartupPath).TrimEnd('/') == Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory).TrimEnd('/');
+            return sameFolder ? null : new BesideHost();
         }
 
         private sealed class BesideHost : IDisposable

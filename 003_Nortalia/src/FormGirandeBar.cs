@@ -193,7 +193,7 @@ namespace Nortalia
             }
             else
             {
-                MessageBox.Show("میوه با این نام و نوع موجود است", "تعریف گیرنده", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("گیرنده با این نام و نوع موجود است", "تعریف گیرنده", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtName.SelectAll();
                 txtName.Focus();
             }

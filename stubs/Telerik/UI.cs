@@ -241,13 +241,17 @@ namespace Telerik.WinControls.UI
         public int ScrollOffsetStep { get; set; }
         public TabScrollButtonsPosition TabScrollButtonsPosition { get; set; }
 
+        internal TabItem Selected { get; private set; }
+
+        /// <summary>
+        /// Every panel stays laid out under the others, so that its controls follow the strip's
+        /// size; the chosen one is brought to the front.
+        /// </summary>
         internal void Select(TabItem tab)
         {
+            Selected = tab;
             foreach (TabItem item in items.Tabs)
-            {
-                item.Visible = item == tab;
                 item.Header.FlatStyle = item == tab ? FlatStyle.Flat : FlatStyle.Standard;
-            }
             tab.BringToFront();
         }
 
@@ -264,7 +268,10 @@ namespace Telerik.WinControls.UI
                 return;
             foreach (TabItem item in items.Tabs)
                 foreach (Control control in item.Controls)
-                    control.Left = ClientSize.Width - control.Right;
+                {
+                    control.Left = item.ClientSize.Width - control.Right;
+                    control.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                }
         }
 
         public class TabItemCollection
@@ -304,7 +311,11 @@ namespace Telerik.WinControls.UI
 
         public bool IsSelected
         {
-            get { return Visible; }
+            get
+            {
+                RadTabStrip strip = Parent as RadTabStrip;
+                return strip != null && strip.Selected == this;
+            }
             set
             {
                 RadTabStrip strip = Parent as RadTabStrip;

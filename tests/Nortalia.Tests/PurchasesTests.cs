@@ -67,6 +67,13 @@ namespace Nortalia.Tests
             return f => f.BeginInvoke(new Action(() => fill(f)));
         }
 
+        /// <summary>The rows a report's viewer shows, each as "field=value|...".</summary>
+        private static List<string> Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|",
+                grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name + "=" + Convert.ToString(r.Cells[c.Index].Value)))).ToList();
+        }
+
         private static string Cell(DataGridView grid, int row, string column)
         {
             return Convert.ToString(grid.Rows[row].Cells[column].Value);
@@ -136,6 +143,100 @@ namespace Nortalia.Tests
                     Assert.Equal("قیمت واحد خیلی زیاد است دوباره چک کنید", Assert.Single(dialogs.Messages));
                     Assert.Equal("1", Db("SELECT COUNT(*) FROM Factor"));
                     Assert.Empty(lines);
+                }
+            }
+            finally
+            {
+                TarikhShamsi.Tarikh = Tarikh.Today();
+            }
+        }
+
+        [Fact]
+        public void PaymentIsSavedListedPrintedEditedAndDeleted()
+        {
+            FreshDatabase();
+            TarikhShamsi.Tarikh = Day;
+            try
+            {
+                long gh = SeedGhorfedar("7", "علی", "رضایی");
+                SeedFactor(gh, Day, "سیب زرد", 25, 12000);
+                string hesab = "SELECT variz FROM Hesab WHERE \"ghorfedar#\"=" + gh;
+                string hesabMah = "SELECT variz FROM HesabMah WHERE \"ghorfedar#\"=" + gh + " AND nFactor=1";
+                using (TestKit.ProgramFiles())
+                using (Dialogs dialogs = new Dialogs())
+                using (FormPardakhtView form = TestKit.Open(new FormPardakhtView()))
+                {
+                    Pick(form, "txtGhorfe", "علی", "radListGhorfe", "radListGhorfe_DoubleClick");
+                    Assert.Equal("300,000", TestKit.Get<Label>(form, "lblMablaghKol").Text);
+                    Assert.Equal("بدهکار 300,000 ریال", TestKit.Get<Label>(form, "lblVaziat").Text);
+
+                    // A new payment: offered what is owed; more than that asks first (No keeps it open).
+                    string offered = null;
+                    dialogs.OnForm = Later(f =>
+                    {
+                        TextRial.UserControl1 amount = TestKit.Get<TextRial.UserControl1>(f, "userControl11");
+                        offered = amount.txtNumber.Text;
+                        amount.txtNumber.Text = "400,000";
+                        dialogs.Answer = DialogResult.No;
+                        TestKit.Get<RadButton>(f, "btnSabt").PerformClick();
+                        dialogs.Answer = DialogResult.Yes;
+                        amount.txtNumber.Text = "100,000";
+                        TestKit.Get<RadTextBox>(f, "txtInfo").Text = "نقد";
+                        TestKit.Get<RadButton>(f, "btnSabt").PerformClick();
+                    });
+                    TestKit.Get<RadButton>(form, "btnPardakht").PerformClick();
+                    Assert.Equal("300,000", offered);
+                    Assert.Equal("با این پرداخت کل پرداختی از کل خرید\nبیشتر میشود آیا مطمئن به پرداخت هستید؟", Assert.Single(dialogs.Messages));
+                    Assert.Equal("1|1|" + Day + "|100000|نقد", Db("SELECT \"ghorfedar#\"||'|'||nFactor||'|'||tarikh||'|'||mablagh||'|'||info FROM Pardakht"));
+                    Assert.Equal("100000", Db(hesab));
+                    Assert.Equal("100000", Db(hesabMah));
+                    DataGridView grid = TestKit.Get<DataGridView>(form, "PardakhtGridView");
+                    Assert.Equal(1, grid.Rows.Count);
+                    Assert.Equal("100,000", Cell(grid, 0, "mablaghKol"));
+                    Assert.Equal("100,000", TestKit.Get<Label>(form, "lblMablaghPardakhti").Text);
+                    Assert.Equal("بدهکار 200,000 ریال", TestKit.Get<Label>(form, "lblVaziat").Text);
+
+                    // Editing: a double-click opens the payment; only the difference reaches the totals.
+                    grid.ClearSelection();
+                    grid.Rows[0].Selected = true;
+                    TestKit.Call(form, "PardakhtGridView_CellMouseDoubleClick", grid,
+                        new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                    Application.DoEvents();
+                    FormPardakht edit = Application.OpenForms.OfType<FormPardakht>().Single();
+                    TextRial.UserControl1 editAmount = TestKit.Get<TextRial.UserControl1>(edit, "userControl11");
+                    Assert.Equal("100,000", editAmount.txtNumber.Text);
+                    editAmount.txtNumber.Text = "150,000";
+                    TestKit.Get<RadButton>(edit, "btnSabt").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal("150000", Db("SELECT mablagh FROM Pardakht"));
+                    Assert.Equal("150000", Db(hesab));
+                    Assert.Equal("150000", Db(hesabMah));
+                    Assert.Equal("150,000", Cell(grid, 0, "mablaghKol"));
+                    Assert.Equal("بدهکار 150,000 ریال", TestKit.Get<Label>(form, "lblVaziat").Text);
+
+                    // The list's print: the keeper's name as the report's parameter, the payments as its rows.
+                    List<string> parameters = null, rows = null;
+                    dialogs.OnForm = Later(f =>
+                    {
+                        parameters = ((ListBox)f.Controls.Find("parameterList", true).Single()).Items.Cast<object>().Select(Convert.ToString).ToList();
+                        rows = Rows((DataGridView)f.Controls.Find("rowGrid", true).Single());
+                        f.Close();
+                    });
+                    TestKit.Get<RadButton>(form, "btnPrint").PerformClick();
+                    Assert.Equal(new[] { "Name: علی رضایی" }, parameters);
+                    Assert.Equal(new[] { "pardakht=1|tarikh=" + Day + "|mablagh=150000|mablaghKol=150,000|nFactor=1|info=نقد" }, rows);
+
+                    // Deleting, after a Yes, takes the payment off both totals.
+                    dialogs.Messages.Clear();
+                    grid.ClearSelection();
+                    grid.Rows[0].Selected = true;
+                    TestKit.Get<RadButton>(form, "btnHazf").PerformClick();
+                    Assert.Equal("آیا مطمئن به حذف اطلاعات پرداخت هستید؟", Assert.Single(dialogs.Messages));
+                    Assert.Equal("0", Db("SELECT COUNT(*) FROM Pardakht"));
+                    Assert.Equal("0", Db(hesab));
+                    Assert.Equal("0", Db(hesabMah));
+                    Assert.Equal(0, grid.Rows.Count);
+                    Assert.Equal("بدهکار 300,000 ریال", TestKit.Get<Label>(form, "lblVaziat").Text);
                 }
             }
             finally

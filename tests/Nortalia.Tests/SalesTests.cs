@@ -71,9 +71,150 @@ namespace Nortalia.Tests
             TestKit.Get<RadButton>(line, "btnSabt").PerformClick();
         }
 
+        /// <summary>
+        /// Runs the action on the dialog once OnForm has returned: a message box that the action
+        /// brings up is answered only then.
+        /// </summary>
+        private static void Later(Form dialog, Action action)
+        {
+            dialog.BeginInvoke(action);
+        }
+
         private static void Click(Form form, string button)
         {
             TestKit.Get<RadButton>(form, button).PerformClick();
+        }
+
+        private static string OpenBar(int moshtari, int kamiun, string tarikh, int nForush)
+        {
+            return "INSERT INTO Bar(\"moshtari#\",\"kamiun#\",tarikh,vazn,gheymat,hagholamal,takhfif,gheymatkol,sabt,nForush) VALUES("
+                + moshtari + "," + kamiun + ",'" + tarikh + "',0,0,0,0,0,0," + nForush + ")";
+        }
+
+        [Fact]
+        public void OpenLoadsAreOfferedAgainByFormSelectBar()
+        {
+            SeedCustomerTruckFruit();
+            Seed("INSERT INTO Kamiun(name,famil,pelack,tell,adress) VALUES('رضا','موسوی','45ج678','','')",
+                OpenBar(1, 1, "1392/05/08", 1), OpenBar(1, 2, "1392/05/09", 2),
+                "INSERT INTO Forush(barkey,anbar,mive,vaznKhales,fi,takhfif,gheymatkol) VALUES(2,0,'سیب زرد',10,4000,0,40000)");
+            using (Dialogs dialogs = new Dialogs())
+            {
+                string choice = "btnSelect";
+                dialogs.OnForm = f =>
+                {
+                    DataGridView list = TestKit.Get<DataGridView>(f, "Grid");
+                    long open = Number("SELECT COUNT(*) FROM Bar WHERE sabt=0");
+                    Assert.Equal(Enumerable.Range(1, (int)open).Select(n => "بار شماره " + n), list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["n"].Value));
+                    // A fourth open load is not offered.
+                    Assert.Equal(open < 3, TestKit.Get<RadButton>(f, "btnNew").Enabled);
+                    Assert.Equal("رضا موسوی", list.Rows[1].Cells["NameK"].Value);
+                    list.ClearSelection();
+                    list.Rows[1].Selected = true;
+                    Click(f, choice);
+                };
+
+                using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
+                {
+                    Pick(form, "txtMoshtari", "علی");
+                    Assert.Equal("2", Text(form, "lblnFactor"));
+                    Assert.Equal("رضا موسوی", Text(form, "txtRanande"));
+                    Assert.Equal("1392/05/09", TestKit.Get<TarikhShamsi>(form, "tarikhShamsi1").lblTarikh.Text);
+                    DataGridView grid = TestKit.Get<DataGridView>(form, "FactorForushGridView");
+                    Assert.Equal("سیب زرد", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["mive"].Value);
+                    Assert.True(TestKit.Get<TextBox>(form, "txtMive").Enabled);
+                }
+
+                choice = "btnNew";
+                using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
+                {
+                    Pick(form, "txtMoshtari", "علی");
+                    Assert.Equal("3", Text(form, "lblnFactor"));
+                    Pick(form, "txtRanande", "حسن");
+                    Click(form, "btnSabtInfo");
+                    Assert.Equal(1L, Number("SELECT COUNT(*) FROM Bar WHERE barKey=3 AND nForush=3 AND sabt=0"));
+                }
+
+                choice = "btnLaghv";
+                using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
+                {
+                    Pick(form, "txtMoshtari", "علی");
+                    Assert.Equal("", Text(form, "txtMoshtari"));
+                    Assert.False(TestKit.Get<RadButton>(form, "btnDaryafti").Enabled);
+                    Click(form, "btnSabtInfo");
+                    Assert.Equal("مشتری را انتخاب کنید", dialogs.Messages.Last());
+                    Assert.Equal(3L, Number("SELECT COUNT(*) FROM Bar"));
+                }
+            }
+        }
+
+        [Fact]
+        public void WarehouseLineTakesItsWeightOffTheStock()
+        {
+            SeedCustomerTruckFruit();
+            Seed("INSERT INTO JenseAnbar(name,mojudi,nHesab) VALUES('پرتقال',300,1)",
+                "INSERT INTO HesabAnbar(anbarkey,nHesab,vaznKharid,vaznForush,gheymatKharid,gheymatForush,Kharj,oft) VALUES(1,1,300,0,900000,0,0,0)");
+            using (Dialogs dialogs = new Dialogs())
+            using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
+            {
+                string weight = "400";
+                dialogs.OnForm = f => Later(f, () =>
+                {
+                    FillLine(f, weight, "8000");
+                    if (f.Visible)
+                        Click(f, "btnLaghv");
+                });
+                Pick(form, "txtMoshtari", "علی");
+                Pick(form, "txtRanande", "حسن");
+                Click(form, "btnSabtInfo");
+                TestKit.Get<RadioButton>(form, "radioAnbar").Checked = true;
+
+                Pick(form, "txtAnbar", "پرتقال");
+                Assert.Equal("وزن وارد شده از موجودی انبار بیشتر است", Assert.Single(dialogs.Messages));
+                Assert.Equal(0L, Number("SELECT COUNT(*) FROM Forush"));
+
+                weight = "200";
+                Pick(form, "txtAnbar", "پرتقال");
+                DataGridView grid = TestKit.Get<DataGridView>(form, "FactorForushGridView");
+                Assert.Equal("پرتقال", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["mive"].Value);
+                Assert.Equal("True", grid.Rows[0].Cells["anbar"].Value.ToString());
+                Assert.Equal("1,600,000", Text(form, "lblMablaghAjnas"));
+                Assert.Equal(100L, Number("SELECT mojudi FROM JenseAnbar WHERE anbarkey=1"));
+                Assert.Equal(1L, Number("SELECT COUNT(*) FROM HesabAnbar WHERE anbarkey=1 AND vaznForush=200 AND gheymatForush=1600000"));
+                Assert.Equal(1L, Number("SELECT COUNT(*) FROM SabtAnbar WHERE anbarkey=1 AND inout=1 AND vazn=200 AND gheymat=1600000 AND moshtari='علی رضایی' AND tarikh='" + Day + "'"));
+                Assert.Equal(1600000L, Number("SELECT gheymat FROM Bar WHERE barKey=1"));
+            }
+        }
+
+        [Fact]
+        public void LineAndCompletionRefuseWhatTheirRulesForbid()
+        {
+            SeedCustomerTruckFruit();
+            Seed(OpenBar(1, 1, Day, 1));
+            using (Dialogs dialogs = new Dialogs())
+            {
+                using (FormForushBar line = TestKit.Open(new FormForushBar("سیب زرد", 1, 1)))
+                {
+                    FillLine(line, "100", "20000");
+                    FillLine(line, "100", "500");
+                    FillLine(line, "600", "5000");
+                    TestKit.Get<TextBox>(line, "txtTkhfif").Text = "500000";
+                    FillLine(line, "100", "5000");
+                }
+                Assert.Equal(new[] { "قیمت واحد خیلی زیاد است دوباره چک کنید", "قیمت واحد خیلی کم است دوباره چک کنید",
+                    "وزن میوه خیلی زیاد است دوباره چک کنید", "تخفیف از قیمت کل بیشتر است" }, dialogs.Messages);
+                Assert.Equal(0L, Number("SELECT COUNT(*) FROM Forush"));
+
+                dialogs.Messages.Clear();
+                using (FormTakmilBar takmil = TestKit.Open(new FormTakmilBar(1, 1)))
+                {
+                    TestKit.Get<RadTextBox>(takmil, "txtHagholAmal").Text = "50000";
+                    Click(takmil, "btnSabt");
+                }
+                Assert.Equal("لطفا ابتدا اجناس بار را وارد کرده سپس اقدام به تکمیل بار کنید", Assert.Single(dialogs.Messages));
+                Assert.Equal(0L, Number("SELECT sabt FROM Bar WHERE barKey=1"));
+                Assert.Equal(0L, Number("SELECT forush FROM HesabMoshtari"));
+            }
         }
 
         [Fact]

@@ -44,16 +44,21 @@ namespace Nortalia.Tests
         }
 
         /// <summary>Types into a search box and presses Enter, as the user picks from its list.</summary>
-        private static void Pick(Form form, string box, string text)
+        private static void Pick(Form form, string box, string text, string handler = null)
         {
             TextBox txt = TestKit.Get<TextBox>(form, box);
             txt.Text = text;
-            TestKit.Call(form, box + "_KeyDown", txt, new KeyEventArgs(Keys.Enter));
+            TestKit.Call(form, handler ?? box + "_KeyDown", txt, new KeyEventArgs(Keys.Enter));
         }
 
         private static long Number(string sql)
         {
             return Convert.ToInt64(TestKit.Scalar(sql));
+        }
+
+        private static string[] Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
         private static string Text(Form form, string control)
@@ -85,10 +90,11 @@ namespace Nortalia.Tests
             TestKit.Get<RadButton>(form, button).PerformClick();
         }
 
-        private static string OpenBar(int moshtari, int kamiun, string tarikh, int nForush)
+        /// <summary>A load; one with a total (gheymatkol) is completed.</summary>
+        private static string Bar(int moshtari, int kamiun, string tarikh, int nForush, int gheymatkol = 0)
         {
             return "INSERT INTO Bar(\"moshtari#\",\"kamiun#\",tarikh,vazn,gheymat,hagholamal,takhfif,gheymatkol,sabt,nForush) VALUES("
-                + moshtari + "," + kamiun + ",'" + tarikh + "',0,0,0,0,0,0," + nForush + ")";
+                + moshtari + "," + kamiun + ",'" + tarikh + "',100," + gheymatkol + ",0,0," + gheymatkol + "," + (gheymatkol > 0 ? 1 : 0) + "," + nForush + ")";
         }
 
         [Fact]
@@ -96,19 +102,19 @@ namespace Nortalia.Tests
         {
             SeedCustomerTruckFruit();
             Seed("INSERT INTO Kamiun(name,famil,pelack,tell,adress) VALUES('رضا','موسوی','45ج678','','')",
-                OpenBar(1, 1, "1392/05/08", 1), OpenBar(1, 2, "1392/05/09", 2),
+                Bar(1, 1, "1392/05/08", 1), Bar(1, 2, "1392/05/09", 2),
                 "INSERT INTO Forush(barkey,anbar,mive,vaznKhales,fi,takhfif,gheymatkol) VALUES(2,0,'سیب زرد',10,4000,0,40000)");
             using (Dialogs dialogs = new Dialogs())
             {
                 string choice = "btnSelect";
+                string[] offered = null, drivers = null;
+                bool canAdd = false;
                 dialogs.OnForm = f =>
                 {
                     DataGridView list = TestKit.Get<DataGridView>(f, "Grid");
-                    long open = Number("SELECT COUNT(*) FROM Bar WHERE sabt=0");
-                    Assert.Equal(Enumerable.Range(1, (int)open).Select(n => "بار شماره " + n), list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["n"].Value));
-                    // A fourth open load is not offered.
-                    Assert.Equal(open < 3, TestKit.Get<RadButton>(f, "btnNew").Enabled);
-                    Assert.Equal("رضا موسوی", list.Rows[1].Cells["NameK"].Value);
+                    offered = Column(list, "n");
+                    drivers = Column(list, "NameK");
+                    canAdd = TestKit.Get<RadButton>(f, "btnNew").Enabled;
                     list.ClearSelection();
                     list.Rows[1].Selected = true;
                     Click(f, choice);
@@ -117,6 +123,9 @@ namespace Nortalia.Tests
                 using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
                 {
                     Pick(form, "txtMoshtari", "علی");
+                    Assert.Equal(new[] { "بار شماره 1", "بار شماره 2" }, offered);
+                    Assert.Equal(new[] { "حسن کریمی", "رضا موسوی" }, drivers);
+                    Assert.True(canAdd);
                     Assert.Equal("2", Text(form, "lblnFactor"));
                     Assert.Equal("رضا موسوی", Text(form, "txtRanande"));
                     Assert.Equal("1392/05/09", TestKit.Get<TarikhShamsi>(form, "tarikhShamsi1").lblTarikh.Text);
@@ -139,6 +148,9 @@ namespace Nortalia.Tests
                 using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
                 {
                     Pick(form, "txtMoshtari", "علی");
+                    // With three open loads a fourth is not offered.
+                    Assert.Equal(3, offered.Length);
+                    Assert.False(canAdd);
                     Assert.Equal("", Text(form, "txtMoshtari"));
                     Assert.False(TestKit.Get<RadButton>(form, "btnDaryafti").Enabled);
                     Click(form, "btnSabtInfo");
@@ -190,7 +202,7 @@ namespace Nortalia.Tests
         public void LineAndCompletionRefuseWhatTheirRulesForbid()
         {
             SeedCustomerTruckFruit();
-            Seed(OpenBar(1, 1, Day, 1));
+            Seed(Bar(1, 1, Day, 1));
             using (Dialogs dialogs = new Dialogs())
             {
                 using (FormForushBar line = TestKit.Open(new FormForushBar("سیب زرد", 1, 1)))
@@ -218,12 +230,132 @@ namespace Nortalia.Tests
         }
 
         [Fact]
+        public void ReceiptsListAddsAndDeletesReceipts()
+        {
+            SeedCustomerTruckFruit();
+            Seed("UPDATE HesabMoshtari SET forush=500000");
+            using (Dialogs dialogs = new Dialogs())
+            using (FormDaryaftView form = TestKit.Open(new FormDaryaftView()))
+            {
+                string amount = "";
+                dialogs.OnForm = f => Later(f, () =>
+                {
+                    TestKit.Get<TextRial.UserControl1>(f, "userControl11").txtNumber.Text = amount;
+                    TestKit.Get<RadTextBox>(f, "txtInfo").Text = "نقد";
+                    Click(f, "btnSabt");
+                    if (f.Visible)
+                        Click(f, "btnLaghv");
+                });
+                Pick(form, "txtMoshtari", "علی", "txtGhorfe_KeyDown");
+                Assert.Equal("500,000", Text(form, "lblMablaghForush"));
+
+                Click(form, "btnDaryafti");
+                Assert.Equal("لطفا مبلغ را وارد کنید", Assert.Single(dialogs.Messages));
+                dialogs.Answer = DialogResult.No;
+                amount = "600000";
+                Click(form, "btnDaryafti");
+                Assert.StartsWith("با این دریافت کل دریافتی از کل فروش", dialogs.Messages.Last());
+                Assert.Equal(0L, Number("SELECT COUNT(*) FROM Daryaft"));
+
+                dialogs.Answer = DialogResult.Yes;
+                amount = "200000";
+                Click(form, "btnDaryafti");
+                DataGridView grid = TestKit.Get<DataGridView>(form, "DaryaftGridView");
+                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal("200,000", row.Cells["mablaghKol"].Value);
+                Assert.Equal("نقد", row.Cells["info"].Value);
+                Assert.Equal(Day, row.Cells["tarikh"].Value);
+                Assert.Equal("200,000", Text(form, "lblMablaghDaryafti"));
+                Assert.Equal("طلبکار 300,000 ریال", Text(form, "lblVaziat"));
+                Assert.Equal(200000L, Number("SELECT daryaft FROM HesabMoshtari"));
+
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                Click(form, "btnHazf");
+                Assert.Empty(grid.Rows);
+                Assert.Equal("0", Text(form, "lblMablaghDaryafti"));
+                Assert.Equal(0L, Number("SELECT COUNT(*) FROM Daryaft"));
+                Assert.Equal(0L, Number("SELECT daryaft FROM HesabMoshtari"));
+            }
+        }
+
+        private static void Range(Form form, string az, string ta)
+        {
+            string[] from = az.Split('/'), to = ta.Split('/');
+            TestKit.Get<MaskedTextBox>(form, "txtAzRuz").Text = from[0];
+            TestKit.Get<MaskedTextBox>(form, "txtAzMah").Text = from[1];
+            TestKit.Get<MaskedTextBox>(form, "txtAzSal").Text = from[2];
+            TestKit.Get<MaskedTextBox>(form, "txtTaRuz").Text = to[0];
+            TestKit.Get<MaskedTextBox>(form, "txtTaMah").Text = to[1];
+            TestKit.Get<MaskedTextBox>(form, "txtTaSal").Text = to[2];
+            Click(form, "btnCut");
+        }
+
+        [Fact]
+        public void LoadsListSearchesAndPrintsByCustomerAndByDriver()
+        {
+            SeedCustomerTruckFruit();
+            Seed("INSERT INTO Moshtari(name,famil,tell,adress,nForush) VALUES('محمد','احمدی','','',2)",
+                "INSERT INTO HesabMoshtari(\"moshtari#\",daryaft,forush) VALUES(2,0,400000)",
+                "INSERT INTO Kamiun(name,famil,pelack,tell,adress) VALUES('رضا','موسوی','45ج678','','')",
+                "UPDATE HesabMoshtari SET forush=600000, daryaft=100000 WHERE \"moshtari#\"=1",
+                "UPDATE Moshtari SET nForush=4 WHERE \"moshtari#\"=1",
+                Bar(1, 1, "1391/03/01", 1, 100000), Bar(1, 1, "1392/02/01", 2, 200000),
+                Bar(1, 2, "1392/05/09", 3, 300000), Bar(2, 1, "1392/04/01", 1, 400000));
+            using (TestKit.ProgramFiles())
+            using (Dialogs dialogs = new Dialogs())
+            using (FormFactorForushView form = TestKit.Open(new FormFactorForushView()))
+            {
+                string[] parameters = null, rows = null;
+                dialogs.OnForm = f =>
+                {
+                    parameters = ((ListBox)f.Controls.Find("parameterList", true).Single()).Items.Cast<string>().ToArray();
+                    DataGridView report = (DataGridView)f.Controls.Find("rowGrid", true).Single();
+                    rows = report.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["ngheymatkol"].Value)).ToArray();
+                    f.Close();
+                };
+                DataGridView grid = TestKit.Get<DataGridView>(form, "BarGridView");
+
+                Pick(form, "txtMoshtari", "علی");
+                Assert.Equal(new[] { "3", "2" }, Column(grid, "nForush"));
+                Assert.Equal(new[] { "رضا موسوی", "حسن کریمی" }, Column(grid, "NameK"));
+                Assert.Equal("300,000", grid.Rows[0].Cells["ngheymatkol"].Value);
+                Assert.Equal("3", Text(form, "lblnBar"));
+                Assert.Equal("طلبکار 500,000 ریال", Text(form, "lblVaziat"));
+                Range(form, "01/01/91", "29/12/91");
+                Assert.Equal(new[] { "1391/03/01" }, Column(grid, "tarikh"));
+                Range(form, "01/01/92", "30/04/92");
+                Assert.Equal(new[] { "1392/02/01" }, Column(grid, "tarikh"));
+
+                Click(form, "btnPrint");
+                Assert.Contains("Name: علی رضایی", parameters);
+                Assert.Equal(new[] { "200,000" }, rows);
+
+                Click(form, "btnFlagRnande");
+                Pick(form, "txtRanande", "حسن");
+                Assert.Equal(new[] { "علی رضایی", "محمد احمدی" }, Column(grid, "NameM"));
+                Assert.Equal(new[] { "1392/02/01", "1392/04/01" }, Column(grid, "tarikh"));
+
+                Click(form, "btnChangeSearch");
+                Pick(form, "txtRanande", "45ج");
+                Assert.Equal("رضا موسوی", Text(form, "lblName"));
+                Assert.Equal(new[] { "1392/05/09" }, Column(grid, "tarikh"));
+
+                Click(form, "btnPrint");
+                Assert.Contains("Name: رضا موسوی", parameters);
+                Assert.Contains("Pelack: 45ج678", parameters);
+                Assert.Equal(new[] { "300,000" }, rows);
+            }
+        }
+
+        [Fact]
         public void LoadIsFilledCompletedAndPaidThroughFormFactorForush()
         {
             SeedCustomerTruckFruit();
             using (Dialogs dialogs = new Dialogs())
             using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
             {
+                string payable = null;
                 dialogs.OnForm = f =>
                 {
                     if (f is FormForushBar)
@@ -234,8 +366,7 @@ namespace Nortalia.Tests
                         RadTextBox takhfif = TestKit.Get<RadTextBox>(f, "txtTakhfif");
                         takhfif.Text = "20000";
                         TestKit.Call(f, "txtTakhfif_KeyDown", takhfif, new KeyEventArgs(Keys.Enter));
-                        Assert.Equal("500,000", Text(f, "txtGheymatBar"));
-                        Assert.Equal("530,000", Text(f, "txtPardakhti"));
+                        payable = Text(f, "txtGheymatBar") + " " + Text(f, "txtPardakhti");
                         Click(f, "btnSabt");
                     }
                     else if (f is FormDaryafti)
@@ -262,6 +393,7 @@ namespace Nortalia.Tests
                 Assert.Equal(500000L, Number("SELECT gheymat FROM Bar WHERE barKey=1"));
 
                 Click(form, "btnTakmil");
+                Assert.Equal("500,000 530,000", payable);
                 Assert.Equal("530,000", Text(form, "lblMablaghKol"));
                 Assert.Equal("طلبکار 530,000 ریال", Text(form, "lblVaziat"));
                 Assert.Equal(1L, Number("SELECT COUNT(*) FROM Bar WHERE barKey=1 AND sabt=1 AND hagholamal=50000 AND takhfif=20000 AND gheymatkol=530000"));

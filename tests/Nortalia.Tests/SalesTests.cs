@@ -307,13 +307,12 @@ namespace Nortalia.Tests
             using (FormFactorForushView form = TestKit.Open(new FormFactorForushView()))
             {
                 string[] parameters = null, rows = null;
-                dialogs.OnForm = f =>
+                dialogs.OnForm = f => Later(f, () =>
                 {
                     parameters = ((ListBox)f.Controls.Find("parameterList", true).Single()).Items.Cast<string>().ToArray();
-                    DataGridView report = (DataGridView)f.Controls.Find("rowGrid", true).Single();
-                    rows = report.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["ngheymatkol"].Value)).ToArray();
+                    rows = Column((DataGridView)f.Controls.Find("rowGrid", true).Single(), "ngheymatkol");
                     f.Close();
-                };
+                });
                 DataGridView grid = TestKit.Get<DataGridView>(form, "BarGridView");
 
                 Pick(form, "txtMoshtari", "علی");

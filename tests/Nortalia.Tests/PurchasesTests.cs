@@ -16,23 +16,13 @@ namespace Nortalia.Tests
         /// <summary>Each test starts on a fresh database with a 13xx working date, which the forms' date checks need.</summary>
         public PurchasesTests()
         {
-            FreshDatabase();
+            TestKit.FreshDatabase();
             TarikhShamsi.Tarikh = Day;
         }
 
         public void Dispose()
         {
             TarikhShamsi.Tarikh = Tarikh.Today();
-        }
-
-        /// <summary>A fresh database, made from the schema now (as the program's first connection does) for seeding.</summary>
-        private static void FreshDatabase()
-        {
-            TestKit.FreshDatabase();
-            Type connection = typeof(FormMive).Assembly.GetType("System.Data.SqlClient.SqlConnection", true);
-            object con = Activator.CreateInstance(connection, "Data Source=.;Initial Catalog=Nortalia;Integrated Security=True");
-            connection.GetMethod("Open").Invoke(con, null);
-            connection.GetMethod("Close").Invoke(con, null);
         }
 
         /// <summary>A booth keeper as FormGhorfedar saves one: statement 1 with empty totals.</summary>

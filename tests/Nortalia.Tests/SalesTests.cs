@@ -23,13 +23,9 @@ namespace Nortalia.Tests
             TarikhShamsi.Tarikh = Tarikh.Today();
         }
 
-        /// <summary>Seeds the database; the program's connection first makes it from the schema.</summary>
+        /// <summary>Seeds the fresh database.</summary>
         private static void Seed(params string[] statements)
         {
-            Type type = typeof(FormMain).Assembly.GetType("System.Data.SqlClient.SqlConnection");
-            object con = Activator.CreateInstance(type, ConnStr.GetConn());
-            type.GetMethod("Open").Invoke(con, null);
-            type.GetMethod("Close").Invoke(con, null);
             foreach (string sql in statements)
                 TestKit.Scalar(sql);
         }

@@ -11,13 +11,21 @@ namespace Nortalia.Tests
     {
         public static readonly string DbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Nortalia.db");
 
-        /// <summary>Drops the database file, so the next connection makes it anew from the schema.</summary>
+        /// <summary>
+        /// Drops the database file and opens the program's own connection once, which makes it
+        /// anew from the schema, so a test may seed it at once. The program's SqlConnection is
+        /// reached by reflection, its name being System.Data's too.
+        /// </summary>
         public static void FreshDatabase()
         {
             SqliteConnection.ClearAllPools();
             GC.Collect();
             GC.WaitForPendingFinalizers();
             File.Delete(DbFile);
+            Type connection = typeof(ConnStr).Assembly.GetType("System.Data.SqlClient.SqlConnection", true);
+            object con = Activator.CreateInstance(connection, ConnStr.GetConn());
+            connection.GetMethod("Open").Invoke(con, null);
+            connection.GetMethod("Close").Invoke(con, null);
         }
 
         /// <summary>

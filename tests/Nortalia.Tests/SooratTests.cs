@@ -325,11 +325,20 @@ namespace Nortalia.Tests
                 ComboBox name = controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                 if (folders != null)
                     folders.Add(controls.OfType<ComboBox>().Single(c => c.GetType().Name == "DirComboBox").Text);
-                name.Text = fileName;
-                controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-                // A name the dialog does not take leaves it open: cancel it rather than hang.
-                if (shown.DialogResult == DialogResult.None)
-                    controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
+                // The folder first: the dialog may stand in a folder that is not there (Mono does
+                // not find E:\Nortalia Full\BackUp\ and falls back to ~/Desktop). Pressed after
+                // this handler returns, so that a message box the dialog shows is answered like
+                // any other; a name it does not take leaves it open: cancel it.
+                Button open = controls.OfType<Button>().Single(b => b.Text == "Open");
+                shown.BeginInvoke(new Action(() =>
+                {
+                    name.Text = Path.GetDirectoryName(fileName);
+                    open.PerformClick();
+                    name.Text = Path.GetFileName(fileName);
+                    open.PerformClick();
+                    if (shown.DialogResult == DialogResult.None)
+                        controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
+                }));
             };
         }
 

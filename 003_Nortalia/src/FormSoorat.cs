@@ -180,8 +180,8 @@ namespace Nortalia
         {
             // Caps the grid at Num, Mive and 9 customer columns, which matches the highest report
             // layout EntekhabReport can choose. With the two fixed columns present, the first
-            // customer column is named Moshtari1. No customer chosen (index -1) adds nothing.
-            if (cmboxMoshtari.SelectedIndex >= 0 && SooratGridView.Columns.Count < 11)
+            // customer column is named Moshtari1.
+            if (SooratGridView.Columns.Count < 11)
             {
                 SooratGridView.Columns.Add("Moshtari" + (SooratGridView.Columns.Count - 1).ToString(), cmboxMoshtari.Text);
             }

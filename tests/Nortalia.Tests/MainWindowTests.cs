@@ -201,7 +201,6 @@ namespace Nortalia.Tests
             // FormPardakhtHesab lists "SELECT ghorfedar#, ..., (Name+' '+Famil) as 'FullName'
             // FROM Vi_HesabGhorfe WHERE kharid>variz": a name ending in # and + between texts.
             TestKit.FreshDatabase();
-            SooratTests.MakeDatabase();
             TestKit.Scalar("INSERT INTO Ghorfedar (shomare, name, famil, nFactor) VALUES ('12', 'علی', 'رضایی', 1), ('13', 'حسین', 'کریمی', 1)");
             TestKit.Scalar("INSERT INTO Hesab (\"ghorfedar#\", variz, kharid) VALUES (1, 100000, 150000), (2, 50000, 50000)");
             using (BackUpFolder backups = new BackUpFolder())

@@ -32,21 +32,8 @@ namespace Nortalia.Tests
         private static void FreshDatabaseWithCustomers(int count)
         {
             TestKit.FreshDatabase();
-            MakeDatabase();
             for (int i = 0; i < count; i++)
                 TestKit.Scalar("INSERT INTO Girande (name) VALUES ('" + Customers[i] + "')");
-        }
-
-        /// <summary>
-        /// Makes the database file from the schema as the program does, by the first open of its
-        /// own SqlConnection (stubs/SqlClient, compiled into Nortalia.exe).
-        /// </summary>
-        internal static void MakeDatabase()
-        {
-            Type connection = typeof(FormSoorat).Assembly.GetType("System.Data.SqlClient.SqlConnection", true);
-            object con = Activator.CreateInstance(connection, "Data Source=.;Initial Catalog=Nortalia;Integrated Security=True");
-            connection.GetMethod("Open").Invoke(con, null);
-            connection.GetMethod("Close").Invoke(con, null);
         }
 
         private static DataGridView Grid(FormSoorat form)

@@ -21,7 +21,7 @@ namespace Nortalia.Tests
         /// <summary>The answer to a Yes/No or OK/Cancel box; a box with one button gets OK.</summary>
         public DialogResult Answer = DialogResult.Yes;
 
-        /// <summary>Runs once on each modal form (other than a message box) when it shows.</summary>
+        /// <summary>Runs once on each modal form (other than a message box) soon after it shows.</summary>
         public Action<Form> OnForm;
 
         public Dialogs()
@@ -55,8 +55,9 @@ namespace Nortalia.Tests
                 }
                 else if (form.Modal && OnForm != null)
                 {
+                    // Run after this tick, so that the message boxes it brings up are answered.
                     Form shown = form;
-                    OnForm(shown);
+                    shown.BeginInvoke(new Action(() => OnForm(shown)));
                 }
             }
         }

@@ -74,12 +74,12 @@ namespace Nortalia.Tests
         private static Tuple<List<string>, List<string>> Print(Dialogs dialogs, Form form, string button)
         {
             List<string> parameters = null, rows = null;
-            dialogs.OnForm = Later(f =>
+            dialogs.OnForm = f =>
             {
                 parameters = ((ListBox)f.Controls.Find("parameterList", true).Single()).Items.Cast<object>().Select(Convert.ToString).ToList();
                 rows = Rows((DataGridView)f.Controls.Find("rowGrid", true).Single());
                 f.Close();
-            });
+            };
             Click(form, button);
             Assert.NotNull(rows);
             return Tuple.Create(parameters, rows);
@@ -101,12 +101,6 @@ namespace Nortalia.Tests
             Assert.True(items.Items.Count > 0, "no match for " + text);
             items.SelectedIndex = 0;
             TestKit.Call(form, doubleClick, items, args ?? EventArgs.Empty);
-        }
-
-        /// <summary>Fills a modal form after Dialogs' timer tick, so message boxes its buttons raise get answered too.</summary>
-        private static Action<Form> Later(Action<Form> fill)
-        {
-            return f => f.BeginInvoke(new Action(() => fill(f)));
         }
 
         /// <summary>The rows a report's viewer shows, each as "field=value|...".</summary>
@@ -157,7 +151,7 @@ namespace Nortalia.Tests
             using (Dialogs dialogs = new Dialogs())
             using (FormFactorKharid form = TestKit.Open(new FormFactorKharid()))
             {
-                dialogs.OnForm = Later(f => lines.Dequeue()(f));
+                dialogs.OnForm = f => lines.Dequeue()(f);
                 Pick(form, "txtGhorfe", "علی", "radListGhorfe", "radListGhorfe_DoubleClick");
                 Pick(form, "txtMive", "سیب", "radListMive", "radListMive_DoubleClick");
 
@@ -203,7 +197,7 @@ namespace Nortalia.Tests
 
                 // A new payment: offered what is owed; more than that asks first (No keeps it open).
                 string offered = null;
-                dialogs.OnForm = Later(f =>
+                dialogs.OnForm = f =>
                 {
                     TextRial.UserControl1 amount = TestKit.Get<TextRial.UserControl1>(f, "userControl11");
                     offered = amount.txtNumber.Text;
@@ -214,7 +208,7 @@ namespace Nortalia.Tests
                     amount.txtNumber.Text = "100,000";
                     TestKit.Get<RadTextBox>(f, "txtInfo").Text = "نقد";
                     Click(f, "btnSabt");
-                });
+                };
                 Click(form, "btnPardakht");
                 Assert.Equal("300,000", offered);
                 Assert.Equal("با این پرداخت کل پرداختی از کل خرید\nبیشتر میشود آیا مطمئن به پرداخت هستید؟", Assert.Single(dialogs.Messages));

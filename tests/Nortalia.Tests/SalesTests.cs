@@ -72,15 +72,6 @@ namespace Nortalia.Tests
             TestKit.Get<RadButton>(line, "btnSabt").PerformClick();
         }
 
-        /// <summary>
-        /// Runs the action on the dialog once OnForm has returned: a message box that the action
-        /// brings up is answered only then.
-        /// </summary>
-        private static void Later(Form dialog, Action action)
-        {
-            dialog.BeginInvoke(action);
-        }
-
         private static void Click(Form form, string button)
         {
             TestKit.Get<RadButton>(form, button).PerformClick();
@@ -166,12 +157,12 @@ namespace Nortalia.Tests
             using (FormFactorForush form = TestKit.Open(new FormFactorForush()))
             {
                 string weight = "400";
-                dialogs.OnForm = f => Later(f, () =>
+                dialogs.OnForm = f =>
                 {
                     FillLine(f, weight, "8000");
                     if (f.Visible)
                         Click(f, "btnLaghv");
-                });
+                };
                 Pick(form, "txtMoshtari", "علی");
                 Pick(form, "txtRanande", "حسن");
                 Click(form, "btnSabtInfo");
@@ -234,14 +225,14 @@ namespace Nortalia.Tests
             using (FormDaryaftView form = TestKit.Open(new FormDaryaftView()))
             {
                 string amount = "";
-                dialogs.OnForm = f => Later(f, () =>
+                dialogs.OnForm = f =>
                 {
                     TestKit.Get<TextRial.UserControl1>(f, "userControl11").txtNumber.Text = amount;
                     TestKit.Get<RadTextBox>(f, "txtInfo").Text = "نقد";
                     Click(f, "btnSabt");
                     if (f.Visible)
                         Click(f, "btnLaghv");
-                });
+                };
                 Pick(form, "txtMoshtari", "علی", "txtGhorfe_KeyDown");
                 Assert.Equal("500,000", Text(form, "lblMablaghForush"));
 
@@ -303,12 +294,12 @@ namespace Nortalia.Tests
             using (FormFactorForushView form = TestKit.Open(new FormFactorForushView()))
             {
                 string[] parameters = null, rows = null;
-                dialogs.OnForm = f => Later(f, () =>
+                dialogs.OnForm = f =>
                 {
                     parameters = ((ListBox)f.Controls.Find("parameterList", true).Single()).Items.Cast<string>().ToArray();
                     rows = Column((DataGridView)f.Controls.Find("rowGrid", true).Single(), "ngheymatkol");
                     f.Close();
-                });
+                };
                 DataGridView grid = TestKit.Get<DataGridView>(form, "BarGridView");
 
                 Pick(form, "txtMoshtari", "علی");

@@ -212,8 +212,7 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// A strip of tabs; each tab shows its ContentPanel while it is chosen. With RightToLeft the
-    /// tabs run from the right and each panel's controls are mirrored, as the real strip lays
-    /// them out.
+    /// tabs run from the right; the panels keep their controls where the designer put them.
     /// </summary>
     public class RadTabStrip : Panel, ISupportInitialize
     {
@@ -243,10 +242,7 @@ namespace Telerik.WinControls.UI
 
         internal TabItem Selected { get; private set; }
 
-        /// <summary>
-        /// Every panel stays laid out under the others, so that its controls follow the strip's
-        /// size; the chosen one is brought to the front.
-        /// </summary>
+        /// <summary>The chosen panel is brought to the front of the others.</summary>
         internal void Select(TabItem tab)
         {
             Selected = tab;
@@ -259,19 +255,6 @@ namespace Telerik.WinControls.UI
         {
             base.OnRightToLeftChanged(e);
             header.FlowDirection = RightToLeft == RightToLeft.Yes ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
-        }
-
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            if (RightToLeft != RightToLeft.Yes)
-                return;
-            foreach (TabItem item in items.Tabs)
-                foreach (Control control in item.Controls)
-                {
-                    control.Left = item.ClientSize.Width - control.Right;
-                    control.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-                }
         }
 
         public class TabItemCollection

@@ -49,19 +49,14 @@ namespace Nortalia.Tests
                 Action<Form> handle = form is FormAnbar
                     ? f => { Pick((FormAnbar)f); work((FormAnbar)f); f.Close(); }
                     : coming.Count > 0 ? coming.Dequeue() : f => { throw new InvalidOperationException("unexpected dialog " + f.Name); };
-                // Run outside the Dialogs timer's tick, so the dialogs and message boxes this one
-                // opens are answered by the next ticks; a dialog left open fails the test rather
-                // than hanging it.
-                form.BeginInvoke((Action)(() =>
+                // A dialog left open fails the test rather than hanging it.
+                try
                 {
-                    try
-                    {
-                        handle(form);
-                        if (form.Visible && form.DialogResult == DialogResult.None)
-                            throw new InvalidOperationException(form.Name + " was left open");
-                    }
-                    catch (Exception e) { if (failure == null) failure = e; form.Close(); }
-                }));
+                    handle(form);
+                    if (form.Visible && form.DialogResult == DialogResult.None)
+                        throw new InvalidOperationException(form.Name + " was left open");
+                }
+                catch (Exception e) { if (failure == null) failure = e; form.Close(); }
             };
             try
             {

@@ -49,8 +49,8 @@ namespace Nortalia
                 // The debt is kharid minus variz, then formatted. For example, kharid 150000 and
                 // variz 100000 give 50000. Both values must fit in an int.
                 PardakhtGridView.Rows[i].Cells["bedehi"].Value = NumToRial.Convert((Convert.ToInt32(PardakhtGridView.Rows[i].Cells["kharid"].Value.ToString()) - Convert.ToInt32(PardakhtGridView.Rows[i].Cells["variz"].Value.ToString())).ToString());
-                // Check uses "1"/"0" as its true and false values, and the loops read it back with
-                // Convert.ToInt32. Every row must therefore hold a value here.
+                // Check uses "1"/"0" as its true and false values, but a box clicked under Mono holds
+                // true/false; the loops read either back with Convert.ToInt32 of the value itself.
                 PardakhtGridView.Rows[i].Cells["Check"].Value = 0;
             }
             for (int i = 0; i < PardakhtGridView.Columns.Count - 1; i++)
@@ -88,7 +88,7 @@ namespace Nortalia
         {
             for (int i = 0; i < PardakhtGridView.Rows.Count; i++)
             {
-                if (Convert.ToInt32(PardakhtGridView.Rows[i].Cells["Check"].Value.ToString()) == 1)
+                if (Convert.ToInt32(PardakhtGridView.Rows[i].Cells["Check"].Value) == 1)
                 {
                     PardakhtGridView.Rows[i].Cells["Check"].Value = 0;
                 }
@@ -163,7 +163,7 @@ namespace Nortalia
                 {
                     // The counter counts every row, ticked or not.
                     lblCounter.Text = (i + 1).ToString();
-                    if (Convert.ToInt32(PardakhtGridView.Rows[i].Cells["Check"].Value.ToString()) == 1)
+                    if (Convert.ToInt32(PardakhtGridView.Rows[i].Cells["Check"].Value) == 1)
                     {
                         GoToInsert(i);
                     }

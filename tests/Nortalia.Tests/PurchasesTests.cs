@@ -266,8 +266,8 @@ namespace Nortalia.Tests
                 DataGridView grid = TestKit.Get<DataGridView>(form, "PardakhtGridView");
                 Assert.Equal(new[] { "علی رضایی 600,000", "حسن کریمی 100,000" },
                     grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FullName"].Value + " " + r.Cells["bedehi"].Value));
-                Click(form, "btnAll");
-                grid.Rows[0].Cells["Check"].Value = 0;
+                // Under Mono a click on a box leaves the bool true in the cell, not the column's TrueValue "1".
+                grid.Rows[1].Cells["Check"].Value = true;
                 Click(form, "btnSabt");
 
                 Assert.Equal("عملیات با موفقیت به پایان رسید", Assert.Single(dialogs.Messages));
@@ -282,6 +282,11 @@ namespace Nortalia.Tests
                 Assert.Equal("1", Db("SELECT nFactor FROM Ghorfedar" + Of(gh[0])));
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("علی رضایی", Cell(grid, 0, "FullName"));
+
+                // تغییر flips a clicked box too.
+                grid.Rows[0].Cells["Check"].Value = true;
+                Click(form, "btnChange");
+                Assert.Equal(0, grid.Rows[0].Cells["Check"].Value);
             }
         }
 

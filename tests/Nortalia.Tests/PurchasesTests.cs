@@ -283,7 +283,7 @@ namespace Nortalia.Tests
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("علی رضایی", Cell(grid, 0, "FullName"));
 
-                // تغییر flips a clicked box too.
+                // برعکس flips a clicked box too.
                 grid.Rows[0].Cells["Check"].Value = true;
                 Click(form, "btnChange");
                 Assert.Equal(0, grid.Rows[0].Cells["Check"].Value);

@@ -57,7 +57,7 @@ namespace TextRial
         private void txtNumber_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
             // Commas must pass this check, because KeyUp writes them back into the text.
-            if (!(System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, "^[0-9,]*$") && txtNumber.Text.Length <= 11))
+            if (!(System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, "^[0-9,]*$") && (e.NewValue.Length <= 11 || e.NewValue.Length < txtNumber.Text.Length)))
             {
                 e.Cancel = true;
             }

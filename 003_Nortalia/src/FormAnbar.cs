@@ -565,12 +565,12 @@ namespace Nortalia
             // A new period is refused while the latest period has no purchased weight, or while
             // the fruit's stock is not zero. Only the latest period is checked, not the one being
             // viewed.
-            if (dt.Rows.Count == 1 && Convert.ToInt32(dt2.Rows[0]["vaznKharid"].ToString()) == 0)
+            if (dt.Rows.Count == 1 && Convert.ToDouble(dt2.Rows[0]["vaznKharid"].ToString()) == 0)
             {
                 MessageBox.Show("هنوز از حساب فعلی استفاده نشده است لطفا بعد از استفاده \n اقدام به ثبت صورت حساب جدید نمایید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            else if (dt.Rows.Count == 1 && Convert.ToInt32(dt.Rows[0]["mojudi"].ToString()) != 0)
+            else if (dt.Rows.Count == 1 && Convert.ToDouble(dt.Rows[0]["mojudi"].ToString()) != 0)
             {
                 MessageBox.Show("هنوز انبار پر است لطفا بعد از خالی شدن انبار \n اقدام به ثبت صورت حساب جدید نمایید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;

@@ -532,9 +532,13 @@ namespace Nortalia
                         txtMoshtari.Text = dt1.Rows[0]["name"].ToString() +" "+dt1.Rows[0]["famil"].ToString();
                         radListMoshtari.Visible = radListMoshtari.Enabled = false;
                         InfoVaziatFill();
-                        // The number is restored from the customer's nForush without adding open
-                        // bars. This differs from the branch below.
-                        lblnFactor.Text = dt1.Rows[0]["nForush"].ToString();
+                        // The number already stored on the bar is restored, as in the same-customer
+                        // branch below.
+                        SqlDataAdapter dab = new SqlDataAdapter("SELECT nForush FROM Bar WHERE barKey=@m", con);
+                        dab.SelectCommand.Parameters.AddWithValue("@m", KeyBar);
+                        DataTable dtb = new DataTable();
+                        dab.Fill(dtb);
+                        lblnFactor.Text = dtb.Rows[0]["nForush"].ToString();
                     }
                     else if (dt.Rows.Count <= 2 && KeyMoshtari != x)
                     {
@@ -1042,22 +1046,22 @@ namespace Nortalia
         {
             if (CheckText())
             {
-                SqlCommand cmd = new SqlCommand("INSERT INTO Bar(moshtari#,kamiun#,tarikh,vazn,gheymat,hagholamal,takhfif,gheymatkol,sabt,nForush) VALUES (@m,@k,@t,0,0,0,0,0,0,@n)", con);
+                SqlCommand cmd = new SqlCommand("INSERT INTO Bar(moshtari#,kamiun#,tarikh,vazn,gheymat,hagholamal,takhfif,gheymatkol,sabt,nForush) VALUES (@m,@k,@t,0,0,0,0,0,0,@n); SELECT CAST(SCOPE_IDENTITY() AS int)", con);
                 cmd.Parameters.AddWithValue("@m", KeyMoshtari);
                 cmd.Parameters.AddWithValue("@k", KeyRanande);
                 cmd.Parameters.AddWithValue("@t", tarikhShamsi1.lblTarikh.Text);
                 cmd.Parameters.AddWithValue("@n", Convert.ToInt32(lblnFactor.Text));
                 con.Open();
-                cmd.ExecuteNonQuery();
+                int newKey = Convert.ToInt32(cmd.ExecuteScalar());
                 con.Close();
                 txtMoshtari.Enabled = txtRanande.Enabled = btnChangeSearch.Enabled = tarikhShamsi1.Enabled = false;
                 btnChangeInfo.Enabled = btnPrint.Enabled = FactorForushGridView.Enabled = btnTakmil.Enabled = true;
                 radioAnbar.Enabled = radioNortalia.Enabled = txtMive.Enabled = true;
                 btnSabtInfo.Enabled = false;
                 ChangeBarInfo = false;
-                // The new key is taken as the highest barKey in the table, not from the insert
-                // itself.
-                SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM Bar WHERE barKey=(SELECT MAX(barKey) FROM Bar)", con);
+                // The new key is taken from the insert itself.
+                SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM Bar WHERE barKey=@b", con);
+                da.SelectCommand.Parameters.AddWithValue("@b", newKey);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
                 if (dt.Rows.Count == 1)

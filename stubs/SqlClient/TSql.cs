@@ -19,7 +19,8 @@ namespace System.Data.SqlClient
         /// Rewrites, outside 'text', "names" and [names]:
         /// an identifier ending in # (ghorfedar#) is quoted, "ghorfedar#", since # is not a
         /// letter of a name in SQLite; a + with 'text' on either side (name+' '+famil) joins
-        /// text, which SQLite writes ||. Any other + stays a sum.
+        /// text, which SQLite writes ||. Any other + stays a sum. SCOPE_IDENTITY(), the key that
+        /// the statement before made, is SQLite's last_insert_rowid().
         /// </summary>
         internal static string ToSqlite(string sql)
         {
@@ -47,6 +48,10 @@ namespace System.Data.SqlClient
                     {
                         result.Append('"').Append(sql, start, i - start).Append("#\"");
                         i++;
+                    }
+                    else if (string.Equals(sql.Substring(start, i - start), "SCOPE_IDENTITY", StringComparison.OrdinalIgnoreCase))
+                    {
+                        result.Append("last_insert_rowid");
                     }
                     else
                     {

@@ -278,7 +278,7 @@ namespace Nortalia
             var Dtemp = new DataTable();
             DA.Fill(Dtemp);
 
-            // With no HesabMoshtari row, or more than one, lblVaziat keeps its previous text.
+            // With no HesabMoshtari row, or more than one, lblVaziat is cleared.
             if (Dtemp.Rows.Count == 1)
             {
                 // The balance is forush minus daryaft. For example, 500000 and 200000 give 300000,
@@ -303,6 +303,10 @@ namespace Nortalia
                     lblVaziat.Text = "بدون حساب";
                     lblVaziat.ForeColor = Color.Green;
                 }
+            }
+            else
+            {
+                lblVaziat.Text = "";
             }
 
             // COUNT always returns one row, so Rows[0] exists even when there are no loads. Only

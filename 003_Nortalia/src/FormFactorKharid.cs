@@ -9,6 +9,7 @@ namespace Nortalia
 {
     public partial class FormFactorKharid : Telerik.WinControls.UI.RadForm
     {
+        private int LastFactorBeforeAdd = 0;
         public FormFactorKharid()
         {
             InitializeComponent();
@@ -470,6 +471,9 @@ namespace Nortalia
                 if (CodeGhorfe != "")
                 {
                     GridViewGhorfe.Enabled = txtMive.Enabled = txtGhorfe.Enabled = btnHazf.Enabled = btnPardakht.Enabled = btnHesabJadid.Enabled = false;
+                    LastFactorBeforeAdd = 0;
+                    for (int i = 0; i < GridViewGhorfe.Rows.Count; i++)
+                        LastFactorBeforeAdd = Math.Max(LastFactorBeforeAdd, Convert.ToInt32(GridViewGhorfe.Rows[i].Cells["factor#"].Value.ToString()));
                     FormFactor f = new FormFactor(CodeGhorfe, CodeMive, MiveName, false, "0");
                     f.FormClosed += form1_FormClosed;
                     f.ShowDialog();
@@ -537,7 +541,7 @@ namespace Nortalia
                 }
                 #endregion
                 #region Delete if neccessery
-                if (repeat == true)
+                if (repeat == true && Convert.ToInt32(GridViewGhorfe.Rows[indexMive].Cells["factor#"].Value.ToString()) > LastFactorBeforeAdd)
                 {
                     // Hazf(false) picks the row by the same highest-factor# rule, so the row
                     // removed is the one just compared.

@@ -162,7 +162,14 @@ namespace Nortalia
                 // or on save.
                 if (NumToRial.Change(txtGheymat.Text) != "" && txtVaznKH.Text != "")
                 {
-                    txtkol.Text = NumToRial.Convert(System.Convert.ToInt32(System.Convert.ToDouble(txtVaznKH.Text) * System.Convert.ToInt32(NumToRial.Change(txtGheymat.Text))).ToString());
+                    try
+                    {
+                        txtkol.Text = NumToRial.Convert(System.Convert.ToInt32(System.Convert.ToDouble(txtVaznKH.Text) * System.Convert.ToInt32(NumToRial.Change(txtGheymat.Text))).ToString());
+                    }
+                    catch (Exception)
+                    {
+                        txtkol.Text = "";
+                    }
                 }
             }
         }
@@ -474,8 +481,8 @@ namespace Nortalia
                 Mohasebe();
                 return false;
             }
-            else if (txtGheymatKol.Text != "" && System.Convert.ToInt32(System.Convert.ToDouble(txtVaznKH.Text) * System.Convert.ToInt32(NumToRial.Change(txtGheymat.Text))
-                    - System.Convert.ToInt32(NumToRial.Change(txtTkhfif.Text))) != System.Convert.ToInt32(NumToRial.Change(txtGheymatKol.Text)))
+            else if (txtGheymatKol.Text != "" && System.Convert.ToInt32(System.Convert.ToDouble(txtVaznKH.Text) * System.Convert.ToInt32(NumToRial.Change(txtGheymat.Text)))
+                    - System.Convert.ToInt32(NumToRial.Change(txtTkhfif.Text)) != System.Convert.ToInt32(NumToRial.Change(txtGheymatKol.Text)))
             {
                 // The shown total no longer matches weight × price − discount, for instance after
                 // the price was edited without pressing Enter. It is recomputed and the save is

@@ -250,11 +250,11 @@ namespace Nortalia
         }
 
         /// <summary>
-        /// Caps the booth box at 10 characters. The test uses the text as it was before the change.
+        /// Caps the booth box at 10 characters. The test uses the text as it would be after the change.
         /// </summary>
         private void txtShomare_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\d*") == false || txtShomare.Text.Length > 9)
+            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\d*") == false || e.NewValue.Length > 10)
             {
                 e.Cancel = true;
             }
@@ -282,11 +282,11 @@ namespace Nortalia
             }
         }
         /// <summary>
-        /// Caps the phone box at 50 characters, tested on the text before the change.
+        /// Caps the phone box at 50 characters, tested on the text after the change.
         /// </summary>
         private void txtTell_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"[0-9-+, ]*") == false || txtTell.Text.Length > 49)
+            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"[0-9-+, ]*") == false || e.NewValue.Length > 50)
             {
                 e.Cancel = true;
             }
@@ -354,7 +354,7 @@ namespace Nortalia
 
         private void txtName_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || txtName.Text.Length > 49)
+            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || e.NewValue.Length > 50)
             {
                 e.Cancel = true;
             }
@@ -492,7 +492,7 @@ namespace Nortalia
 
         private void txtFamily_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || txtFamily.Text.Length > 49)
+            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || e.NewValue.Length > 50)
             {
                 e.Cancel = true;
             }
@@ -724,8 +724,9 @@ namespace Nortalia
                     try
                     {
                         // Account rows are deleted before the Ghorfedar row they refer to, all
-                        // three on one open connection. Any failure lands in the catch, which
-                        // shows the same refusal message as the balance check.
+                        // three in one transaction. Any failure lands in the catch, whose Close
+                        // undoes them all and which shows the same refusal message as the
+                        // balance check.
                         SqlCommand cmd = new SqlCommand("DELETE FROM Hesab WHERE ghorfedar#=@gh", con);
                         cmd.Parameters.AddWithValue("@gh", kk);
                         SqlCommand cmm = new SqlCommand("DELETE FROM HesabMah WHERE ghorfedar#=@gh", con);
@@ -733,9 +734,12 @@ namespace Nortalia
                         SqlCommand cm = new SqlCommand("DELETE FROM Ghorfedar WHERE ghorfedar#=@gh", con);
                         cm.Parameters.AddWithValue("@gh", kk);
                         con.Open();
+                        SqlTransaction tr = con.BeginTransaction();
+                        cmd.Transaction = cmm.Transaction = cm.Transaction = tr;
                         cmd.ExecuteNonQuery();
                         cmm.ExecuteNonQuery();
                         cm.ExecuteNonQuery();
+                        tr.Commit();
                         con.Close();
                         FillTable();
                     }

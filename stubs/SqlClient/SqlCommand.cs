@@ -25,6 +25,8 @@ namespace System.Data.SqlClient
 
         public SqlParameterCollection Parameters { get; private set; }
 
+        public SqlTransaction Transaction { get; set; }
+
         internal string CommandText { get; private set; }
 
         public int ExecuteNonQuery()
@@ -57,7 +59,7 @@ namespace System.Data.SqlClient
 
         internal SqliteCommand ToSqlite()
         {
-            SqliteCommand command = new SqliteCommand(TSql.ToSqlite(CommandText), Connection.Inner);
+            SqliteCommand command = new SqliteCommand(TSql.ToSqlite(CommandText), Connection.Inner, Transaction == null ? null : Transaction.Inner);
             foreach (SqlParameter parameter in Parameters.Items)
             {
                 command.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.Value));

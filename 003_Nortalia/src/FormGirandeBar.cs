@@ -75,8 +75,8 @@ namespace Nortalia
 
         private void txtName_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            // Text.Length is the content before this change; cancelling keeps the old text.
-            if (!(Regex.IsMatch(e.NewValue, @"\w*[ ]*") && txtName.Text.Length <= 48))
+            // NewValue is the content after this change; cancelling keeps the old text.
+            if (!(Regex.IsMatch(e.NewValue, @"\w*[ ]*") && e.NewValue.Length <= 49))
             {
                 e.Cancel = true;
             }
@@ -174,8 +174,8 @@ namespace Nortalia
                 // The connection is open only around the command. Fill opens and closes a closed
                 // connection on its own.
                 con.Open();
-                cmd.ExecuteNonQuery();
-                con.Close();
+                try { cmd.ExecuteNonQuery(); }
+                finally { con.Close(); }
 
                 // The insert supplies only the name, so the grid is reloaded to pick up the
                 // database's key and renumber.
@@ -218,8 +218,8 @@ namespace Nortalia
                     cmd.Parameters.AddWithValue("@n", txtName.Text);
                     cmd.Parameters.AddWithValue("@k", key);
                     con.Open();
-                    cmd.ExecuteNonQuery();
-                    con.Close();
+                    try { cmd.ExecuteNonQuery(); }
+                    finally { con.Close(); }
 
                     this.MiveGridViewFill();
 
@@ -300,8 +300,8 @@ namespace Nortalia
                 SqlCommand cmd = new SqlCommand("DELETE FROM Girande WHERE GirandeKey=@k", con);
                 cmd.Parameters.AddWithValue("@k", Girande_Key);
                 con.Open();
-                cmd.ExecuteNonQuery();
-                con.Close();
+                try { cmd.ExecuteNonQuery(); }
+                finally { con.Close(); }
 
                 this.MiveGridViewFill();
                 txtName.Focus();

@@ -290,6 +290,7 @@ namespace Nortalia
 
         private void GhorfedarSelect()
         {
+            if (radListGhorfe.SelectedIndex < 0) return;
             // The code stays in KeyGhorfe until btnClear resets it. Typing in txtGhorfe afterwards
             // changes the filter but not the key used by the search.
             KeyGhorfe = radListGhorfe.SelectedValue.ToString();

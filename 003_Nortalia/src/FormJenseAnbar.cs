@@ -82,9 +82,9 @@ namespace Nortalia
 
         private void txtName_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            // Checks the current text, not the new value. Any change is rejected once the text is
-            // already longer than 48 characters.
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || txtName.Text.Length > 48)
+            // Checks the new value. Any change is rejected if it would make the text longer than
+            // 49 characters.
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || e.NewValue.Length > 49)
             {
                 e.Cancel = true;
             }

@@ -483,8 +483,8 @@ namespace Nortalia
 
         /// <summary>
         /// Checks only that fields are filled, in this order, and focuses the first empty one.
-        /// Plate parts need only be non-empty here, while the split on edit expects every part at
-        /// full length.
+        /// Plate parts need only be non-empty here, and the split on edit takes each part whole,
+        /// whatever its length.
         /// </summary>
         private bool CheckTextBox()// Check Just Not Empty 
         {
@@ -603,18 +603,17 @@ namespace Nortalia
                         // PelackTemp keeps the plate as loaded, so a save can tell whether the
                         // plate changed.
                         PelackTemp = daete.Rows[0]["pelack"].ToString();
-                        // The stored plate is split back by fixed offsets, so it must keep the
-                        // layout built in btnSabt_Click: two digits, space, the five-letter word,
-                        // space, three digits, space, letter, space, two digits. For "12 ایران 345
-                        // ب 67" (17 characters) this gives 12, then 345 at offset 9, ب at offset
-                        // 13 and 67 as the last two.
-                        txt63.Text = daete.Rows[0]["pelack"].ToString().Substring(0, 2);
-                        txt551.Text = daete.Rows[0]["pelack"].ToString().Substring(9, 3);
-                        // Only one character is taken, so a stored "الف" comes back as "ا", and
-                        // txtHarf_TextChanged turns it back into "الف". Editing such a plate
-                        // depends on that rewrite.
-                        txtHarf.Text = daete.Rows[0]["pelack"].ToString().Substring(13, 1);
-                        txt67.Text = daete.Rows[0]["pelack"].ToString().Substring(daete.Rows[0]["pelack"].ToString().Length - 2, 2);
+                        // The stored plate is split back on its single spaces, so it must keep the
+                        // layout built in btnSabt_Click: first part, space, the word, space,
+                        // third part, space, letter, space, last part. For "12 ایران 345
+                        // ب 67" this gives 12, then 345, ب and 67.
+                        string[] pelackParts = daete.Rows[0]["pelack"].ToString().Split(' ');
+                        txt63.Text = pelackParts[0];
+                        txt551.Text = pelackParts[2];
+                        // The letter part is taken whole, so a stored "الف" comes back as "الف",
+                        // which txtHarf_TextChanged leaves as it is.
+                        txtHarf.Text = pelackParts[3];
+                        txt67.Text = pelackParts[4];
 
                         // Locking the grid and the delete button keeps Number tied to the record
                         // being edited until save or cancel.

@@ -628,9 +628,9 @@ namespace Nortalia
 
         private void txtGheymat_TextChanging(object sender, TextChangingEventArgs e)
         {
-            // The length is checked on the text before the change, and it counts the grouping
-            // commas too.
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && txtGheymat.Text.Length <= 7))
+            // The length is checked on the text before the change, and it counts digits only,
+            // not the grouping commas.
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && txtGheymat.Text.Replace(",", "").Length <= 7))
                 e.Cancel = true;
         }
 
@@ -1009,7 +1009,7 @@ namespace Nortalia
                 return false;
             }
             else
-                if (Convert.ToInt32(Convert.ToDouble(txtVaznKH.Text) * Convert.ToInt32(NumToRial.Change(txtGheymat.Text)) - Convert.ToInt32(NumToRial.Change(txtTkhfif.Text))) != Convert.ToInt32(NumToRial.Change(txtGheymatKol.Text)))
+                if (Convert.ToInt32(Convert.ToDouble(txtVaznKH.Text) * Convert.ToInt32(NumToRial.Change(txtGheymat.Text))) - Convert.ToInt32(NumToRial.Change(txtTkhfif.Text)) != Convert.ToInt32(NumToRial.Change(txtGheymatKol.Text)))
             {
                 Mohasebe();
                 return false;

@@ -106,7 +106,7 @@ namespace Nortalia
         }
         private void txtGheymat_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"[0-9,]*") || txtGheymat.Text.Length > 10)
+            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*\z") || (txtGheymat.Text.Length > 10 && e.NewValue.Length > txtGheymat.Text.Length))
                 e.Cancel = true;
         }
         private void txtGheymat_KeyUp(object sender, KeyEventArgs e)
@@ -151,7 +151,7 @@ namespace Nortalia
         }
         private void txtInfo_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"\w*[ ]*") || txtInfo.Text.Length > 198)
+            if (!Regex.IsMatch(e.NewValue, @"\w*[ ]*") || (txtInfo.Text.Length > 198 && e.NewValue.Length > txtInfo.Text.Length))
                 e.Cancel = true;
         }
         private void txtInfo_Enter(object sender, EventArgs e)

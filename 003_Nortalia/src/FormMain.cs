@@ -230,7 +230,7 @@ namespace Nortalia
                 }
                 else
                 {
-                    SqlCommand cmd = new SqlCommand(@"BACKUP DATABASE [Nortalia] TO  
+                    SqlCommand cmd = new SqlCommand("BACKUP DATABASE " + QuoteName(DBName) + @" TO  
                                             DISK = @FileLocation
                                             WITH NOFORMAT, NOINIT,  NAME = @FileName, SKIP, NOREWIND, NOUNLOAD,  STATS = 10", con);
                     cmd.Parameters.AddRange(new SqlParameter[]
@@ -295,6 +295,7 @@ namespace Nortalia
                     }
                     catch (Exception)
                     {
+                        con.Close();
                         MessageBox.Show("خطا  ***  برگردان اطلاعات با خطا مواجه شد لطفا دوباره امتحان کنید  ***  خطا");
                     }
                 }
@@ -362,6 +363,7 @@ namespace Nortalia
                 }
                 catch (Exception)
                 {
+                    con.Close();
                     MessageBox.Show("خطا  ***  از اطلاعات , نسخه پشتیبان گرفته نشد!  ***  خطا");
                 }
             }

@@ -258,14 +258,22 @@ namespace Nortalia
                 DialogResult d = MessageBox.Show("آیا مطمئن به حذف هستید؟", "تعریف میوه", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (d == DialogResult.Yes)
                 {
-                    // Reads the hidden key column of the selected row.
-                    int ID = Convert.ToInt32(MiveGridView.SelectedRows[0].Cells["mive#"].Value.ToString());
-                    SqlCommand cmd = new SqlCommand("DELETE FROM Mive WHERE mive#=@n", con);
-                    cmd.Parameters.AddWithValue("@n", ID);
-                    con.Open();
-                    cmd.ExecuteNonQuery();
-                    con.Close();
-                    MiveGridViewFill();
+                    try
+                    {
+                        // Reads the hidden key column of the selected row.
+                        int ID = Convert.ToInt32(MiveGridView.SelectedRows[0].Cells["mive#"].Value.ToString());
+                        SqlCommand cmd = new SqlCommand("DELETE FROM Mive WHERE mive#=@n", con);
+                        cmd.Parameters.AddWithValue("@n", ID);
+                        con.Open();
+                        cmd.ExecuteNonQuery();
+                        con.Close();
+                        MiveGridViewFill();
+                    }
+                    catch (Exception)
+                    {
+                        con.Close();
+                        MessageBox.Show("خطایی رخ داده است", "تعریف میوه", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             else
@@ -337,7 +345,7 @@ namespace Nortalia
 
         private void txtMin_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\d*")==false || txtMin.Text.Length > 6)
+            if (Regex.IsMatch(e.NewValue, @"\d*")==false || e.NewValue.Length > 7)
             {
                 e.Cancel = true;
             }
@@ -353,7 +361,7 @@ namespace Nortalia
 
         private void txtName_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || txtName.Text.Length > 38)
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || e.NewValue.Length > 39)
             {
                 e.Cancel = true;
             }

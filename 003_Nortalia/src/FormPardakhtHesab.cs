@@ -142,13 +142,32 @@ namespace Nortalia
                 // the current period and to the running total before the period counter advances,
                 // and the old invoice is marked paid last.
                 con.Open();
-                cmd.ExecuteNonQuery();
-                cmd2.ExecuteNonQuery();
-                cmd3.ExecuteNonQuery();
-                cmd4.ExecuteNonQuery();
-                cmd5.ExecuteNonQuery();
-                cmd6.ExecuteNonQuery();
-                con.Close();
+                SqlTransaction tr = con.BeginTransaction();
+                try
+                {
+                    cmd.Transaction = tr;
+                    cmd2.Transaction = tr;
+                    cmd3.Transaction = tr;
+                    cmd4.Transaction = tr;
+                    cmd5.Transaction = tr;
+                    cmd6.Transaction = tr;
+                    cmd.ExecuteNonQuery();
+                    cmd2.ExecuteNonQuery();
+                    cmd3.ExecuteNonQuery();
+                    cmd4.ExecuteNonQuery();
+                    cmd5.ExecuteNonQuery();
+                    cmd6.ExecuteNonQuery();
+                    tr.Commit();
+                }
+                catch
+                {
+                    tr.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    con.Close();
+                }
             }
             else
                 MessageBox.Show("لطفا تاریخ را وارد کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

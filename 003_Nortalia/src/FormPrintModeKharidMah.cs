@@ -36,15 +36,15 @@ namespace Nortalia
             {
                 fill.Rows[i]["varizi"] = NumToRial.Convert(fill.Rows[i]["variz"].ToString());
                 fill.Rows[i]["kharidi"] = NumToRial.Convert(fill.Rows[i]["kharid"].ToString());
-                // Same debt-or-credit rule as the stall-number report. Convert.ToInt32 throws on
-                // non-integer text or values outside the Int32 range.
-                if (Convert.ToInt32(fill.Rows[i]["kharid"].ToString()) >= Convert.ToInt32(fill.Rows[i]["variz"].ToString()))
+                // Same debt-or-credit rule as the stall-number report. ToAmount reads amounts as
+                // decimals and an empty value as zero.
+                if (ToAmount(fill.Rows[i]["kharid"]) >= ToAmount(fill.Rows[i]["variz"]))
                 {
                     fill.Rows[i]["mande"] = NumToRial.Convert(fill.Rows[i]["baghi"].ToString());
                 }
                 else
                 {
-                    fill.Rows[i]["mande"] = "طلب  " + NumToRial.Convert((Convert.ToInt32(fill.Rows[i]["variz"].ToString()) - Convert.ToInt32(fill.Rows[i]["kharid"].ToString())).ToString()) + "  ریال";
+                    fill.Rows[i]["mande"] = "طلب  " + NumToRial.Convert((ToAmount(fill.Rows[i]["variz"]) - ToAmount(fill.Rows[i]["kharid"])).ToString()) + "  ریال";
                 }
                 fill.Rows[i]["fi"] = NumToRial.Convert(fill.Rows[i]["gheymatMive"].ToString());
                 fill.Rows[i]["Kol"] = NumToRial.Convert(fill.Rows[i]["gheymatKol"].ToString());
@@ -89,13 +89,13 @@ namespace Nortalia
                 // Purchases at or above deposits show the remaining debt, baghi. Otherwise the row
                 // shows the holder's credit: with kharid 500 and variz 800, mande spells out 300
                 // between the credit label and the currency unit.
-                if (Convert.ToInt32(fill.Rows[i]["kharid"].ToString()) >= Convert.ToInt32(fill.Rows[i]["variz"].ToString()))
+                if (ToAmount(fill.Rows[i]["kharid"]) >= ToAmount(fill.Rows[i]["variz"]))
                 {
                     fill.Rows[i]["mande"] = NumToRial.Convert(fill.Rows[i]["baghi"].ToString());
                 }
                 else
                 {
-                    fill.Rows[i]["mande"] = "طلب  " + NumToRial.Convert((Convert.ToInt32(fill.Rows[i]["variz"].ToString()) - Convert.ToInt32(fill.Rows[i]["kharid"].ToString())).ToString()) + "  ریال";
+                    fill.Rows[i]["mande"] = "طلب  " + NumToRial.Convert((ToAmount(fill.Rows[i]["variz"]) - ToAmount(fill.Rows[i]["kharid"])).ToString()) + "  ریال";
                 }
                 fill.Rows[i]["fi"] = NumToRial.Convert(fill.Rows[i]["gheymatMive"].ToString());
                 fill.Rows[i]["Kol"] = NumToRial.Convert(fill.Rows[i]["gheymatKol"].ToString());
@@ -112,6 +112,15 @@ namespace Nortalia
             report.ShowDialog();
             base.DialogResult = System.Windows.Forms.DialogResult.OK;
             base.Close();
+        }
+
+        private static decimal ToAmount(object value)
+        {
+            if (value == DBNull.Value || value.ToString().Trim().Length == 0)
+            {
+                return 0m;
+            }
+            return Convert.ToDecimal(value);
         }
 
         protected override void Dispose(bool disposing)

@@ -39,6 +39,8 @@ namespace Nortalia
         int IndexColumn=-1;
         int IndexRow=-1;
 
+        bool SooratSaved;
+
         #endregion //Declare
 
         #region Fill Grid
@@ -423,12 +425,12 @@ namespace Nortalia
 
         private void SooratGridView_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 SooratGridView.ClearSelection();
                 // Makes the clicked cell the only selection. The context menu handlers act only
-                // when exactly one cell is selected. Header clicks have RowIndex -1 and are
-                // skipped.
+                // when exactly one cell is selected. Header clicks have RowIndex or ColumnIndex -1
+                // and are skipped.
                 SooratGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = true;
             }
         }
@@ -593,6 +595,8 @@ namespace Nortalia
                 // Archives the sheet to the dated file before the quantities are cleared. Item
                 // names in column 1 are kept.
                 SaveSoorat();
+                if (!SooratSaved)
+                    return;
                 for (int i = 0; i < SooratGridView.Rows.Count; i++)
                     for (int j = 2; j < SooratGridView.Columns.Count; j++)
                         SooratGridView.Rows[i].Cells[j].Value = null;
@@ -726,6 +730,7 @@ namespace Nortalia
 
         private void SaveSoorat()
         {
+            SooratSaved = false;
             
             if(SooratGridView.Columns.Count>2 && SooratGridView.Rows.Count>0)
             {
@@ -755,6 +760,7 @@ namespace Nortalia
                     StreamWriter sw = new StreamWriter(fs);
                     sw.Write(strSoorat);
                     sw.Close();
+                    SooratSaved = true;
                 }
                 catch (Exception)
                 {

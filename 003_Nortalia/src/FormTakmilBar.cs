@@ -66,7 +66,7 @@ namespace Nortalia
         private void txtHagholAmal_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Backspace is always allowed. The length limit counts grouping commas too.
-            if (e.KeyChar != (char)Keys.Back) if (!Regex.IsMatch(e.KeyChar.ToString(), "[0-9]") || txtHagholAmal.Text.Length > 12) e.Handled = true;
+            if (e.KeyChar != (char)Keys.Back) if (!Regex.IsMatch(e.KeyChar.ToString(), "[0-9]") || txtHagholAmal.Text.Length > 10) e.Handled = true;
         }
         private void txtHagholAmal_KeyDown(object sender, KeyEventArgs e)
         {
@@ -97,12 +97,12 @@ namespace Nortalia
         }
         private void txtHagholAmal_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"[0-9]*") || txtHagholAmal.Text.Length > 12) e.Cancel = true;
+            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*$") || txtHagholAmal.Text.Length > 12) e.Cancel = true;
         }
 
         private void txtTakhfif_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != (char)Keys.Back) if (!Regex.IsMatch(e.KeyChar.ToString(), "[0-9]") || txtTakhfif.Text.Length > 12) e.Handled = true;
+            if (e.KeyChar != (char)Keys.Back) if (!Regex.IsMatch(e.KeyChar.ToString(), "[0-9]") || txtTakhfif.Text.Length > 10) e.Handled = true;
         }
         private void txtTakhfif_KeyDown(object sender, KeyEventArgs e)
         {
@@ -125,7 +125,7 @@ namespace Nortalia
         }
         private void txtTakhfif_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"[0-9]*") || txtTakhfif.Text.Length > 12) e.Cancel = true;
+            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*$") || txtTakhfif.Text.Length > 12) e.Cancel = true;
         }
 
         /// <summary>
@@ -200,9 +200,24 @@ namespace Nortalia
             cmd_2.Parameters.AddWithValue("@m", KeyMoshtari);
             // The load record is written before the customer's balance.
             con.Open();
-            cmd_1.ExecuteNonQuery();
-            cmd_2.ExecuteNonQuery();
-            con.Close();
+            SqlTransaction tr = con.BeginTransaction();
+            cmd_1.Transaction = tr;
+            cmd_2.Transaction = tr;
+            try
+            {
+                cmd_1.ExecuteNonQuery();
+                cmd_2.ExecuteNonQuery();
+                tr.Commit();
+            }
+            catch
+            {
+                tr.Rollback();
+                throw;
+            }
+            finally
+            {
+                con.Close();
+            }
         }
         private void btnLaghv_Click(object sender, EventArgs e)
         {

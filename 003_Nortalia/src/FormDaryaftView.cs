@@ -200,6 +200,7 @@ namespace Nortalia
 
         void MoshtariSelect()
         {
+            if (radListMoshtari.SelectedIndex < 0) return;
             CodMoshtari = Convert.ToInt32(radListMoshtari.SelectedValue.ToString());
             lblName.Text = radListMoshtari.SelectedText;
 

@@ -64,6 +64,7 @@ namespace Nortalia
         int CodGhorfe = 0;
         private void GhorfedarSelect()
         {
+            if (radListGhorfe.SelectedIndex < 0) return;
             // The selected value is the Ghorfedar code bound as ValueMember.
             CodGhorfe = Convert.ToInt32(radListGhorfe.SelectedValue.ToString());
             // This text is also the "Name" parameter of the printed report.

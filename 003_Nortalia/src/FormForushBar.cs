@@ -639,7 +639,7 @@ namespace Nortalia
             da.Fill(dt);
             if (dt.Rows.Count == 1)
             {
-                if (vazn <= System.Convert.ToInt32(dt.Rows[0]["mojudi"].ToString()))
+                if (vazn <= System.Convert.ToDouble(dt.Rows[0]["mojudi"].ToString()))
                 {
                     // Ledger account for this fruit, used by InsertAnbar and InsertSabtAnbar.
                     nHesab = System.Convert.ToInt32(dt.Rows[0]["nHesab"].ToString());

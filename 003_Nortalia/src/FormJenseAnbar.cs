@@ -346,7 +346,7 @@ namespace Nortalia
                 da.Fill(dt);
 
                 // Deletion needs zero stock, nHesab equal to 1, and no SabtAnbar records.
-                if (Convert.ToInt32(dt.Rows[0]["mojudi"].ToString()) == 0 && Convert.ToInt32(dt.Rows[0]["nHesab"].ToString()) == 1 && c == 0)
+                if (Convert.ToDouble(dt.Rows[0]["mojudi"].ToString()) == 0 && Convert.ToInt32(dt.Rows[0]["nHesab"].ToString()) == 1 && c == 0)
                 {
                     DialogResult r = MessageBox.Show("آیا مطمئن به حذف اطلاعات جنس انبار هستید؟", "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     if (r == DialogResult.Yes)

@@ -566,7 +566,7 @@ namespace Nortalia
 
         /// <summary>
         /// Shows the customer's balance as forush minus daryaft from HesabMoshtari. If there is not
-        /// exactly one row, the label keeps its previous text.
+        /// exactly one row, the label is cleared.
         /// </summary>
         void InfoVaziatFill()
         {
@@ -595,6 +595,10 @@ namespace Nortalia
                     lblVaziat.Text = "بدون حساب";
                     lblVaziat.ForeColor = Color.Green;
                 }
+            }
+            else
+            {
+                lblVaziat.Text = "";
             }
             lblVaziat.Location = new Point((radLabel7.Location.X - lblVaziat.Size.Width), lblVaziat.Location.Y);
         }

@@ -197,7 +197,14 @@ namespace Nortalia
                 // save.
                 if (NumToRial.Change(txtGheymat.Text) != "" && txtVaznKH.Text != "")
                 {
-                    txtkol.Text = NumToRial.Convert(((Convert.ToDouble(txtVaznKH.Text) * Convert.ToDouble(NumToRial.Change(txtGheymat.Text))).ToString()));
+                    try
+                    {
+                        txtkol.Text = NumToRial.Convert(((Convert.ToDouble(txtVaznKH.Text) * Convert.ToDouble(NumToRial.Change(txtGheymat.Text))).ToString()));
+                    }
+                    catch (Exception)
+                    {
+                        txtkol.Text = "";
+                    }
                 }              
             }
             else if (e.KeyCode == Keys.PageUp)

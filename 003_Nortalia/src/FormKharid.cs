@@ -575,7 +575,14 @@ namespace Nortalia
                 // Shows the undiscounted total as soon as the price is left. The discount is
                 // applied later in Mohasebe.
                 if (NumToRial.Change(txtGheymat.Text) != "" && txtVaznKH.Text != "")
-                    txtkol.Text = NumToRial.Convert(Convert.ToInt32(Convert.ToDouble(txtVaznKH.Text) * Convert.ToInt32(NumToRial.Change(txtGheymat.Text))).ToString());
+                    try
+                    {
+                        txtkol.Text = NumToRial.Convert(Convert.ToInt32(Convert.ToDouble(txtVaznKH.Text) * Convert.ToInt32(NumToRial.Change(txtGheymat.Text))).ToString());
+                    }
+                    catch (Exception)
+                    {
+                        txtkol.Text = "";
+                    }
             }
             else
             if (e.KeyCode == Keys.PageUp)

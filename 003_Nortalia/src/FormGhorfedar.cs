@@ -134,7 +134,7 @@ namespace Nortalia
                     if (dt.Rows.Count == 0)
                     {
                         // New holders start with nFactor 1.
-                        SqlCommand cmd = new SqlCommand("INSERT INTO Ghorfedar(shomare,name,famil,tell,adress,nFactor)VALUES(@sh,@na,@fa,@t,@a,1)", con);
+                        SqlCommand cmd = new SqlCommand("INSERT INTO Ghorfedar(shomare,name,famil,tell,adress,nFactor)VALUES(@sh,@na,@fa,@t,@a,1); SELECT CAST(SCOPE_IDENTITY() AS int)", con);
                         cmd.Parameters.AddWithValue("@sh", txtShomare.Text);
                         cmd.Parameters.AddWithValue("@na", txtName.Text);
                         cmd.Parameters.AddWithValue("@fa", txtFamily.Text);
@@ -155,19 +155,16 @@ namespace Nortalia
                             cmd.Parameters.AddWithValue("@t", txtTell.Text);
                         }
                         con.Open();
-                        cmd.ExecuteNonQuery();
+                        // The insert gives back the id of the holder it made. The Hesab and
+                        // HesabMah rows below are keyed by it.
+                        int ghorfedar = Convert.ToInt32(cmd.ExecuteScalar());
                         con.Close();
                         FillTable();
-                        // Takes the highest ghorfedar# as the id of the holder just inserted. The
-                        // Hesab and HesabMah rows below are keyed by it.
-                        SqlDataAdapter dm = new SqlDataAdapter("SELECT MAX(ghorfedar#) AS ghorfedar# FROM Ghorfedar", con);
-                        DataTable dtm = new DataTable();
-                        dm.Fill(dtm);
                         // Every holder gets one Hesab row starting at variz 0 and kharid 0.
                         // DeleteGhorfedar reads the first Hesab row of a holder and allows
                         // deletion only while both values are still 0.
                         SqlCommand cm = new SqlCommand("INSERT INTO Hesab(ghorfedar#,variz,kharid)VALUES(@gh,@v,@kh)", con);
-                        cm.Parameters.AddWithValue("@gh", dtm.Rows[0]["ghorfedar#"]);
+                        cm.Parameters.AddWithValue("@gh", ghorfedar);
                         cm.Parameters.AddWithValue("@v", 0);
                         cm.Parameters.AddWithValue("@kh", 0);
                         con.Open();
@@ -177,7 +174,7 @@ namespace Nortalia
                         // The HesabMah opening row starts with nFactor 1, the same value the
                         // Ghorfedar row gets on insert.
                         SqlCommand cmt = new SqlCommand("INSERT INTO HesabMah(variz,kharid,nFactor,ghorfedar#)VALUES(0,0,1,@gh)", con);
-                        cmt.Parameters.AddWithValue("@gh", dtm.Rows[0]["ghorfedar#"]);
+                        cmt.Parameters.AddWithValue("@gh", ghorfedar);
                         con.Open();
                         cmt.ExecuteNonQuery();
                         con.Close();

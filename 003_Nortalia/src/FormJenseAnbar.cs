@@ -174,10 +174,10 @@ namespace Nortalia
 
                 // New items start with zero stock and nHesab 1, which is the state Delete
                 // requires.
-                SqlCommand cmd = new SqlCommand("INSERT INTO JenseAnbar(name,mojudi,nHesab) VALUES(@n,0,1)", con);
+                SqlCommand cmd = new SqlCommand("INSERT INTO JenseAnbar(name,mojudi,nHesab) VALUES(@n,0,1); SELECT CAST(SCOPE_IDENTITY() AS int)", con);
                 cmd.Parameters.AddWithValue("@n", name);
                 con.Open();
-                cmd.ExecuteNonQuery();
+                int anbarkey = Convert.ToInt32(cmd.ExecuteScalar());
                 con.Close();
 
                 MiveGridViewFill();
@@ -192,19 +192,13 @@ namespace Nortalia
                     MiveGridView.FirstDisplayedScrollingRowIndex = MiveGridView.Rows.Count - 1;
                 }
 
-                // The new item's key is taken as the current maximum anbarkey. Its HesabAnbar row
-                // starts with all amounts zero and nHesab 1.
-                SqlDataAdapter dab = new SqlDataAdapter("SELECT MAX(anbarkey) AS anbarkey FROM JenseAnbar", con);
-                DataTable dtb = new DataTable();
-                dab.Fill(dtb);
-                if (dtb.Rows.Count == 1)
-                {
-                    SqlCommand cmdh = new SqlCommand("INSERT INTO HesabAnbar(anbarkey,vaznKharid,vaznForush,gheymatKharid,gheymatForush,Kharj,oft,nHesab) VALUES(@n,0,0,0,0,0,0,1)", con);
-                    cmdh.Parameters.AddWithValue("@n", dtb.Rows[0]["anbarkey"]);
-                    con.Open();
-                    cmdh.ExecuteNonQuery();
-                    con.Close();
-                }
+                // The new item's key is the one its insert gave back. Its HesabAnbar row starts
+                // with all amounts zero and nHesab 1.
+                SqlCommand cmdh = new SqlCommand("INSERT INTO HesabAnbar(anbarkey,vaznKharid,vaznForush,gheymatKharid,gheymatForush,Kharj,oft,nHesab) VALUES(@n,0,0,0,0,0,0,1)", con);
+                cmdh.Parameters.AddWithValue("@n", anbarkey);
+                con.Open();
+                cmdh.ExecuteNonQuery();
+                con.Close();
             }
             else
             {

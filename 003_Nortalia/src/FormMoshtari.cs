@@ -302,7 +302,7 @@ namespace Nortalia
             // A name and surname pair must be unique; the check is done here, not by the insert.
             if (dt.Rows.Count == 0)
             {
-                SqlCommand com = new SqlCommand("INSERT INTO Moshtari(name,famil,tell,adress,nForush)VALUES(@na,@fa,@t,@a,1)", con);
+                SqlCommand com = new SqlCommand("INSERT INTO Moshtari(name,famil,tell,adress,nForush)VALUES(@na,@fa,@t,@a,1); SELECT CAST(SCOPE_IDENTITY() AS int)", con);
                 com.Parameters.AddWithValue("@na", txtName.Text);
                 com.Parameters.AddWithValue("@fa", txtFamily.Text);
 
@@ -326,7 +326,7 @@ namespace Nortalia
                 // The shared connection is opened only around each command and closed again, so
                 // the adapter fills elsewhere find it closed.
                 con.Open();
-                com.ExecuteNonQuery();
+                int moshtari = Convert.ToInt32(com.ExecuteScalar());
                 con.Close();
                 FillTable();
 
@@ -339,14 +339,10 @@ namespace Nortalia
                     GridViewGhorfe.Rows[GridViewGhorfe.Rows.Count - 1].Selected = true;
                     GridViewGhorfe.FirstDisplayedScrollingRowIndex = GridViewGhorfe.Rows.Count - 1;
                 }
-                // The new customer's id is taken as the largest moshtari#, and that id keys the
-                // zero-balance HesabMoshtari row. This runs after the text boxes are cleared,
-                // which reapplies the list filter.
-                SqlDataAdapter daa = new SqlDataAdapter("SELECT MAX(moshtari#) AS moshtari# FROM Moshtari", con);
-                DataTable td = new DataTable();
-                daa.Fill(td);
+                // The id that the insert gave back keys the new customer's zero-balance
+                // HesabMoshtari row.
                 SqlCommand cmm = new SqlCommand("INSERT INTO HesabMoshtari(moshtari#,daryaft,forush)VALUES(@m,0,0)", con);
-                cmm.Parameters.AddWithValue("@m", (Convert.ToInt32(td.Rows[0]["moshtari#"].ToString())));
+                cmm.Parameters.AddWithValue("@m", moshtari);
                 con.Open();
                 cmm.ExecuteNonQuery();
                 con.Close();

@@ -240,9 +240,9 @@ namespace Nortalia
 
         private void txtInfo_TextChanging(object sender, TextChangingEventArgs e)
         {
-            // The length test uses the text before the change. A change is refused only once the
-            // text already holds more than 198 characters.
-            if (!Regex.IsMatch(e.NewValue, @"\w*[ ]*") || txtInfo.Text.Length > 198)
+            // The length test uses the text after the change. A change is refused when it would
+            // make the text longer than 199 characters.
+            if (!Regex.IsMatch(e.NewValue, @"\w*[ ]*") || e.NewValue.Length > 199)
                 e.Cancel = true;
         }
 

@@ -119,7 +119,7 @@ namespace Nortalia
 
         private void txtVaznKH_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9.]*") && (txtVaznKH.Text.Length <= 6)))
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9.]*") && (e.NewValue.Length <= 7)))
             {
                 e.Cancel = true;
             }
@@ -127,7 +127,7 @@ namespace Nortalia
 
         private void txtVaznBi_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9]*") && (txtVaznBi.Text.Length <= 5)))
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9]*") && (e.NewValue.Length <= 6)))
             {
                 e.Cancel = true;
             }
@@ -150,7 +150,7 @@ namespace Nortalia
 
         private void txtTedad_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9]*") && (txtTedad.Text.Length <= 5)))
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9]*") && (e.NewValue.Length <= 6)))
             {
                 e.Cancel = true;
             }
@@ -160,7 +160,7 @@ namespace Nortalia
 
         private void txtGheymat_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && (txtGheymat.Text.Length <= 7)))
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && (txtGheymat.Text.Replace(",", "").Length <= 7)))
             {
                 e.Cancel = true;
             }

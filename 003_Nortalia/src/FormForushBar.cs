@@ -89,7 +89,7 @@ namespace Nortalia
         #region GheymatFormat
         private void txtGheymat_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, "[0-9,]*") && txtGheymat.Text.Length <= 7)
+            if (Regex.IsMatch(e.NewValue, "[0-9,]*") && txtGheymat.Text.Replace(",", "").Length <= 7)
             {
             }
             else
@@ -279,7 +279,7 @@ namespace Nortalia
         }
         private void txtVaznKH_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, "[0-9.]*") && txtVaznKH.Text.Length <= 7)
+            if (Regex.IsMatch(e.NewValue, "[0-9.]*") && e.NewValue.Length <= 8)
             {
             }
             else
@@ -303,7 +303,7 @@ namespace Nortalia
         #region vaznbi
         private void txtVaznBi_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, "[0-9]*") && txtVaznBi.Text.Length <= 5)
+            if (Regex.IsMatch(e.NewValue, "[0-9]*") && e.NewValue.Length <= 6)
             {
             }
             else
@@ -346,7 +346,7 @@ namespace Nortalia
         }
         private void txtTedad_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, "[0-9]*") && txtTedad.Text.Length <= 5)
+            if (Regex.IsMatch(e.NewValue, "[0-9]*") && e.NewValue.Length <= 6)
             {
             }
             else

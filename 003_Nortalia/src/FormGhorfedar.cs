@@ -343,7 +343,7 @@ namespace Nortalia
 
         private void txtAdress_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || txtAdress.Text.Length > 198)
+            if (System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || e.NewValue.Length > 199)
             {
                 e.Cancel = true;
             }

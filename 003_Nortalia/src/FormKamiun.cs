@@ -144,9 +144,8 @@ namespace Nortalia
 
         private void txtName_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            // Text.Length is the text before this change, so with <= 49 typed text stops at 50
-            // characters.
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && txtName.Text.Length <= 49) // input just latter persian in txtName
+            // NewValue is the text after this change, so typed text stops at 50 characters.
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && e.NewValue.Length <= 50) // input just latter persian in txtName
             {
             }
             else
@@ -230,7 +229,7 @@ namespace Nortalia
         private void txtFamily_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
             // Same limit as txtName: typed text stops at 50 characters.
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && txtFamily.Text.Length <= 49) // input latter persian and space In txtFamily
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && e.NewValue.Length <= 50) // input latter persian and space In txtFamily
             {
             }
             else
@@ -288,8 +287,8 @@ namespace Nortalia
 
         private void txtTell_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            // <= 49 before the change lets the phone reach 50 characters.
-            if (Regex.IsMatch(e.NewValue, @"[0-9-+, ]*") && txtTell.Text.Length <= 49) // input just number + - , space In txtTell
+            // The phone may reach 50 characters.
+            if (Regex.IsMatch(e.NewValue, @"[0-9-+, ]*") && e.NewValue.Length <= 50) // input just number + - , space In txtTell
             {
             }
             else
@@ -320,8 +319,8 @@ namespace Nortalia
 
         private void txtAdress_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            // <= 198 before the change lets the address reach 199 characters.
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && txtAdress.Text.Length <= 198) // input just latter persian and space In txtAdress
+            // The address may reach 199 characters.
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && e.NewValue.Length <= 199) // input just latter persian and space In txtAdress
             {
             }
             else

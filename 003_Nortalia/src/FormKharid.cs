@@ -525,7 +525,7 @@ namespace Nortalia
 
         private void txtMoshtari_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"\w*[ ]*") && txtMoshtari.Text.Length <= 48))
+            if (!(Regex.IsMatch(e.NewValue, @"\w*[ ]*") && e.NewValue.Length <= 49))
                 e.Cancel = true;
         }
 
@@ -536,7 +536,7 @@ namespace Nortalia
 
         private void txtVaznKH_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9.]*") && txtVaznKH.Text.Length <= 7))
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9.]*") && e.NewValue.Length <= 8))
                 e.Cancel = true;
         }
 
@@ -746,7 +746,7 @@ namespace Nortalia
 
         private void txtInfo_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"\w*[ ]*") && txtInfo.Text.Length <= 198))
+            if (!(Regex.IsMatch(e.NewValue, @"\w*[ ]*") && e.NewValue.Length <= 199))
                 e.Cancel = true;
         }
 

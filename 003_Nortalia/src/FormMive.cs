@@ -353,7 +353,7 @@ namespace Nortalia
 
         private void txtMax_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\d*") == false || txtMax.Text.Length > 6)
+            if (Regex.IsMatch(e.NewValue, @"\d*") == false || e.NewValue.Length > 7)
             {
                 e.Cancel = true;
             }
@@ -369,7 +369,7 @@ namespace Nortalia
 
         private void txtKind_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || txtKind.Text.Length > 38)
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") == false || e.NewValue.Length > 39)
             {
                 e.Cancel = true;
             }
@@ -377,7 +377,7 @@ namespace Nortalia
 
         private void radTextBox1_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\d*") == false || txtMaxVazn.Text.Length > 6)
+            if (Regex.IsMatch(e.NewValue, @"\d*") == false || e.NewValue.Length > 7)
             {
                 e.Cancel = true;
             }

@@ -67,9 +67,9 @@ namespace Nortalia
         #region txtName Event
         private void txtName_TextChanging(object sender, TextChangingEventArgs e)
         {
-            // The length test uses the text before the change. A box holding 49 characters still
-            // accepts one more, giving 50.
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && (txtName.Text.Length <= 49)) { }
+            // The length test uses the text after the change, so the box holds up to 50
+            // characters.
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && (e.NewValue.Length <= 50)) { }
             else e.Cancel = true;
         }
 
@@ -192,7 +192,7 @@ namespace Nortalia
 
         private void txtFamily_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && (txtFamily.Text.Length <= 49)) { }
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && (e.NewValue.Length <= 50)) { }
             else e.Cancel = true;
         }
 
@@ -222,12 +222,11 @@ namespace Nortalia
         }
 
         /// <summary>
-        /// As with the name, the test is on the current length. 198 characters still accept one
-        /// more, giving 199.
+        /// As with the name, the test is on the length after the change, up to 199 characters.
         /// </summary>
         private void txtAdress_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && (txtAdress.Text.Length <= 198)) { }
+            if (Regex.IsMatch(e.NewValue, @"\w*[ ]*") && (e.NewValue.Length <= 199)) { }
             else e.Cancel = true;
         }
 
@@ -235,7 +234,7 @@ namespace Nortalia
         #region txtTell Event
         private void txtTell_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, @"[0-9-+, ]*") && txtTell.Text.Length <= 49) { }
+            if (Regex.IsMatch(e.NewValue, @"[0-9-+, ]*") && e.NewValue.Length <= 50) { }
             else e.Cancel = true;
         }
 

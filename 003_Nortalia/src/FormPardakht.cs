@@ -197,9 +197,9 @@ namespace Nortalia
 
         private void txtInfo_TextChanging(object sender, TextChangingEventArgs e)
         {
-            // The length test reads the text as it was before this change, so edits are refused
-            // once it already holds more than 198 characters.
-            if (!Regex.IsMatch(e.NewValue, @"\w*[ ]*") || txtInfo.Text.Length > 198) e.Cancel = true;
+            // The length test reads the text after this change, so an edit is refused when the
+            // text would hold more than 199 characters.
+            if (!Regex.IsMatch(e.NewValue, @"\w*[ ]*") || e.NewValue.Length > 199) e.Cancel = true;
         }
 
         private void btnLaghv_Click(object sender, EventArgs e)

@@ -124,6 +124,12 @@ namespace Nortalia.Tests
                     shomare = Get<RadTextBox>(form, "txtShomare"), tell = Get<RadTextBox>(form, "txtTell"), adress = Get<RadTextBox>(form, "txtAdress");
                 DataGridView grid = Get<DataGridView>(form, "GridViewGhorfe");
 
+                // A full booth box takes no more, yet can still be emptied.
+                Type(shomare, "12345678901");
+                Assert.Equal("1234567890", shomare.Text);
+                Retype(shomare);
+                Assert.Equal("", shomare.Text);
+
                 Type(name, "علی");
                 Type(family, "رضایی");
                 Type(shomare, "12");
@@ -402,6 +408,18 @@ namespace Nortalia.Tests
                 Assert.Equal(new[] { "12 ایران 345 ب 67", "44 ایران 555 د 66" }, Column(grid, "pelack"));
                 Assert.Equal("0911", TestKit.Scalar("SELECT tell FROM Kamiun WHERE name='جواد'"));
                 Assert.True(CanDelete(form));
+
+                // A plate with shorter parts comes back into its boxes whole.
+                DoubleClickRow(grid, "name", "جواد");
+                TypePlate(form, "4", "5", "د", "6");
+                Click(form, "btnSabt");
+                Said(dialogs, "آیا مطمئن به تغییر مشخصات هستید؟");
+                DoubleClickRow(grid, "name", "جواد");
+                Assert.Equal("4|5|د|6", string.Join("|", Get<MaskedTextBox>(form, "txt63").Text,
+                    Get<MaskedTextBox>(form, "txt551").Text, harf.Text, Get<MaskedTextBox>(form, "txt67").Text));
+                Click(form, "btnSabt");
+                Said(dialogs, "آیا مطمئن به تغییر مشخصات هستید؟");
+                Assert.Equal("4 ایران 5 د 6", TestKit.Scalar("SELECT pelack FROM Kamiun WHERE name='جواد'"));
 
                 // A truck that carried a load stays; the other goes.
                 TestKit.Scalar("INSERT INTO Moshtari(name,famil,nForush) VALUES('الف','ب',1)");

@@ -52,6 +52,13 @@ namespace Nortalia.Tests
             Raise(box.txtNumber, "OnKeyUp", new KeyEventArgs(Keys.D7));
             Assert.Equal("1,234,567", box.txtNumber.Text);
             Assert.Equal(1234567, box.GetNumber());
+
+            // A tenth digit is refused, so the commas can still be taken out and put back.
+            box.txtNumber.Text = "123,456,789";
+            box.txtNumber.Text += "0";
+            Assert.Equal("123,456,789", box.txtNumber.Text);
+            Raise(box.txtNumber, "OnKeyUp", new KeyEventArgs(Keys.D0));
+            Assert.Equal("123,456,789", box.txtNumber.Text);
         }
     }
 }

@@ -178,6 +178,16 @@ namespace Nortalia.Tests
                 Assert.Equal("قیمت واحد خیلی زیاد است دوباره چک کنید", Assert.Single(dialogs.Messages));
                 Assert.Equal("1", Db("SELECT COUNT(*) FROM Factor"));
                 Assert.Empty(lines);
+
+                // A newest line that an edit made the same as an earlier one stays when adding
+                // a line is cancelled.
+                Db("INSERT INTO Factor(\"ghorfedar#\",nFactor,tarikh,mive,vaznKhales,vaznBaSandogh,tedad,gheymatMive,takhfif,gheymatKol,pardakht,karbar) SELECT \"ghorfedar#\",nFactor,tarikh,mive,vaznKhales,vaznBaSandogh,tedad,gheymatMive,takhfif,gheymatKol,pardakht,karbar FROM Factor");
+                Pick(form, "txtGhorfe", "علی", "radListGhorfe", "radListGhorfe_DoubleClick");
+                dialogs.Messages.Clear();
+                lines.Enqueue(f => Click(f, "btnLaghv"));
+                Pick(form, "txtMive", "سیب", "radListMive", "radListMive_DoubleClick");
+                Assert.Empty(dialogs.Messages);
+                Assert.Equal("2", Db("SELECT COUNT(*) FROM Factor"));
             }
         }
 

@@ -213,6 +213,15 @@ namespace Nortalia.Tests
                 Assert.Equal("لطفا ابتدا اجناس بار را وارد کرده سپس اقدام به تکمیل بار کنید", Assert.Single(dialogs.Messages));
                 Assert.Equal(0L, Number("SELECT sabt FROM Bar WHERE barKey=1"));
                 Assert.Equal(0L, Number("SELECT forush FROM HesabMoshtari"));
+
+                // Half a kilo at 5,001 less 1: the gross 2,500.5 is rounded before the discount,
+                // as the totals are worked out, so 2,499 is saved.
+                using (FormForushBar line = TestKit.Open(new FormForushBar("سیب زرد", 1, 1)))
+                {
+                    TestKit.Get<TextBox>(line, "txtTkhfif").Text = "1";
+                    FillLine(line, "0.5", "5001");
+                }
+                Assert.Equal(2499L, Number("SELECT gheymatkol FROM Forush"));
             }
         }
 

@@ -351,6 +351,13 @@ namespace Nortalia.Tests
                 Choose(form, "حسن");
                 Choose(form, "رضا");
                 Type(grid, 0, 2, "5");
+                // Without the folder Soorat nothing is archived, so nothing is cleared.
+                Directory.Move(SooratFolder, SooratFolder + "-away");
+                Click(form, "btnZero");
+                Directory.Move(SooratFolder + "-away", SooratFolder);
+                Assert.Equal("5", Cell(grid, 0, 2));
+                Assert.Equal("مشکلی هنگام ذخیره اطلاعات پیش آمد", Assert.Single(dialogs.Messages));
+                dialogs.Messages.Clear();
                 Click(form, "btnZero");
 
                 string first = Path.Combine(SooratFolder, Today() + ".txt");

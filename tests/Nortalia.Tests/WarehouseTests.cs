@@ -149,6 +149,19 @@ namespace Nortalia.Tests
                     Assert.Equal(2L, TestKit.Scalar("SELECT COUNT(*) FROM SabtAnbar"));
                     Assert.Equal(60, Number("SELECT mojudi FROM JenseAnbar"));
                     Assert.Equal("60", Label(anbar, "lblBaghi"));
+
+                    // Half a kilo at 30,001 less 1: the gross 15,000.5 is rounded before the
+                    // discount, so 14,999 is saved.
+                    Press(anbar, "btnForush", f =>
+                    {
+                        // The price box lets the commas out again once a seventh digit is typed.
+                        RadTextBox fi = TestKit.Get<RadTextBox>(f, "txtGheymat");
+                        fi.Text = "123,4567";
+                        fi.Text = "1234567";
+                        Assert.Equal("1234567", fi.Text);
+                        Enter(f, "رضا", "0.5", "30001", "1");
+                    });
+                    Assert.Equal(1114999, Number("SELECT gheymatForush FROM HesabAnbar"));
                 });
                 Assert.Equal("وزن وارد شده از موجودی انبار بیشتر است", Assert.Single(dialogs.Messages));
             }
@@ -164,7 +177,12 @@ namespace Nortalia.Tests
                     // The expenses form is not modal; its closing refreshes the screen.
                     TestKit.Get<RadButton>(anbar, "btnKharj").PerformClick();
                     FormKharj kharj = Application.OpenForms.OfType<FormKharj>().Single();
-                    TestKit.Get<RadTextBox>(kharj, "txtGheymat").Text = "50,000";
+                    // The amount box lets the commas out again once a ninth digit is typed.
+                    RadTextBox amount = TestKit.Get<RadTextBox>(kharj, "txtGheymat");
+                    amount.Text = "12,345,6789";
+                    amount.Text = "123456789";
+                    Assert.Equal("123456789", amount.Text);
+                    amount.Text = "50,000";
                     TestKit.Get<RadTextBox>(kharj, "txtInfo").Text = "کارگر";
                     TestKit.Get<RadButton>(kharj, "btnSabt").PerformClick();
                     Assert.Equal(1, TestKit.Get<DataGridView>(kharj, "KharjGridView").Rows.Count);

@@ -351,7 +351,7 @@ namespace Nortalia.Tests
             }
         }
 
-        /// <summary>Also the test of issue 5: a print action down to every parameter and row the viewer shows.</summary>
+        /// <summary>A print action down to every parameter and row the viewer shows.</summary>
         [Fact]
         public void MonthlyBalanceReportShowsEveryKeepersBalanceByBoothNumber()
         {

@@ -467,7 +467,7 @@ namespace Nortalia
                 radListMive.Enabled = radListMive.Visible = false;
                 #endregion
                 // Adding a line needs a holder. The controls stay disabled while the modal
-                // FormFactor is open, and form1_FormClosed enables them again.
+                // FormFactor is open, and AddFactor_FormClosed enables them again.
                 if (CodeGhorfe != "")
                 {
                     GridViewGhorfe.Enabled = txtMive.Enabled = txtGhorfe.Enabled = btnHazf.Enabled = btnPardakht.Enabled = btnHesabJadid.Enabled = false;
@@ -475,7 +475,7 @@ namespace Nortalia
                     for (int i = 0; i < GridViewGhorfe.Rows.Count; i++)
                         LastFactorBeforeAdd = Math.Max(LastFactorBeforeAdd, Convert.ToInt32(GridViewGhorfe.Rows[i].Cells["factor#"].Value.ToString()));
                     FormFactor f = new FormFactor(CodeGhorfe, CodeMive, MiveName, false, "0");
-                    f.FormClosed += form1_FormClosed;
+                    f.FormClosed += AddFactor_FormClosed;
                     f.ShowDialog();
                 }
                 else
@@ -491,7 +491,7 @@ namespace Nortalia
         /// refreshes the totals, enables the controls again and removes a new line that repeats an
         /// earlier one.
         /// </summary>
-        private void form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void AddFactor_FormClosed(object sender, FormClosedEventArgs e)
         {
             FactorGridViewFill();
             if (GridViewGhorfe.Rows.Count > 0)

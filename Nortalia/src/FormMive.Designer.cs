@@ -225,9 +225,9 @@ namespace Nortalia
             this.txtMaxVazn.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtMaxVazn.Size = new System.Drawing.Size(174, 35);
             this.txtMaxVazn.TabIndex = 10;
-            this.txtMaxVazn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.radTextBox1_KeyDown);
-            this.txtMaxVazn.TextChanging += new Telerik.WinControls.TextChangingEventHandler(this.radTextBox1_TextChanging);
-            this.txtMaxVazn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.radTextBox1_KeyPress);
+            this.txtMaxVazn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMaxVazn_KeyDown);
+            this.txtMaxVazn.TextChanging += new Telerik.WinControls.TextChangingEventHandler(this.txtMaxVazn_TextChanging);
+            this.txtMaxVazn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaxVazn_KeyPress);
             // 
             // radLabel5
             // 

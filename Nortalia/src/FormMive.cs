@@ -332,7 +332,7 @@ namespace Nortalia
             }
         }
 
-        private void radTextBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtMaxVazn_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar != 8)
             {
@@ -375,7 +375,7 @@ namespace Nortalia
             }
         }
 
-        private void radTextBox1_TextChanging(object sender, TextChangingEventArgs e)
+        private void txtMaxVazn_TextChanging(object sender, TextChangingEventArgs e)
         {
             if (Regex.IsMatch(e.NewValue, @"\d*") == false || e.NewValue.Length > 7)
             {
@@ -517,7 +517,7 @@ namespace Nortalia
             }
         }
 
-        private void radTextBox1_KeyDown(object sender, KeyEventArgs e)
+        private void txtMaxVazn_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Down)
             {

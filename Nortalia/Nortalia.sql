@@ -136,7 +136,7 @@ CREATE TABLE Daryaft (
 CREATE TABLE JenseAnbar (
     anbarkey INTEGER PRIMARY KEY AUTOINCREMENT,
     name NVARCHAR(50),
-    mojudi INT,
+    mojudi FLOAT,
     nHesab INT
 );
 
@@ -145,8 +145,8 @@ CREATE TABLE HesabAnbar (
     hesabanbarkey INTEGER PRIMARY KEY AUTOINCREMENT,
     anbarkey INT REFERENCES JenseAnbar,
     nHesab INT,
-    vaznKharid INT,
-    vaznForush INT,
+    vaznKharid FLOAT,
+    vaznForush FLOAT,
     gheymatKharid INT,
     gheymatForush INT,
     Kharj INT,

@@ -151,7 +151,7 @@ namespace Nortalia.Tests
                     Assert.Equal("60", Label(anbar, "lblBaghi"));
 
                     // Half a kilo at 30,001 less 1: the gross 15,000.5 is rounded before the
-                    // discount, so 14,999 is saved.
+                    // discount, so 14,999 is saved. The 59.5 kg left still bars a new period.
                     Press(anbar, "btnForush", f =>
                     {
                         // The price box lets the commas out again once a seventh digit is typed.
@@ -162,8 +162,12 @@ namespace Nortalia.Tests
                         Enter(f, "رضا", "0.5", "30001", "1");
                     });
                     Assert.Equal(1114999, Number("SELECT gheymatForush FROM HesabAnbar"));
+                    Assert.Equal("59.5", Label(anbar, "lblBaghi"));
+                    TestKit.Get<RadButton>(anbar, "btnHesabJadid").PerformClick();
+                    Assert.Equal(1L, TestKit.Scalar("SELECT COUNT(*) FROM HesabAnbar"));
                 });
-                Assert.Equal("وزن وارد شده از موجودی انبار بیشتر است", Assert.Single(dialogs.Messages));
+                Assert.Equal(new[] { "وزن وارد شده از موجودی انبار بیشتر است",
+                    "هنوز انبار پر است لطفا بعد از خالی شدن انبار \n اقدام به ثبت صورت حساب جدید نمایید" }, dialogs.Messages);
             }
         }
 

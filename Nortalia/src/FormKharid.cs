@@ -488,7 +488,7 @@ namespace Nortalia
             txtMoshtari.Text = Moshtari = m; Vazn = v; Fi = f; Takhfif = takh; txtInfo.Text = Info = inf; inout = i; anbarkey = mk; nHesab = n;
             // Old total, for example Fi 1000 × Vazn 2.5 − Takhfif 100 = 2400. It is rounded to int
             // the same way Mohasebe rounds.
-            txtVaznKH.Text = Vazn.ToString(); txtGheymat.Text = Fi.ToString(); txtTkhfif.Text = Takhfif.ToString(); Pardakhti = Convert.ToInt32(Fi * Vazn - Takhfif);
+            txtVaznKH.Text = Vazn.ToString(); txtGheymat.Text = Fi.ToString(); txtTkhfif.Text = Takhfif.ToString(); Pardakhti = Convert.ToInt32(Fi * Vazn) - Takhfif;
             // Fills txtkol and txtGheymatKol from the loaded values so CheckText finds them filled
             // and consistent.
             Mohasebe();

@@ -1056,22 +1056,14 @@ namespace Nortalia
                 cmd.Parameters.AddWithValue("@t", tarikhShamsi1.lblTarikh.Text);
                 cmd.Parameters.AddWithValue("@n", Convert.ToInt32(lblnFactor.Text));
                 con.Open();
-                int newKey = Convert.ToInt32(cmd.ExecuteScalar());
+                // The new bar's key is the one the insert gives back.
+                KeyBar = Convert.ToInt32(cmd.ExecuteScalar());
                 con.Close();
                 txtMoshtari.Enabled = txtRanande.Enabled = btnChangeSearch.Enabled = tarikhShamsi1.Enabled = false;
                 btnChangeInfo.Enabled = btnPrint.Enabled = FactorForushGridView.Enabled = btnTakmil.Enabled = true;
                 radioAnbar.Enabled = radioNortalia.Enabled = txtMive.Enabled = true;
                 btnSabtInfo.Enabled = false;
                 ChangeBarInfo = false;
-                // The new key is taken from the insert itself.
-                SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM Bar WHERE barKey=@b", con);
-                da.SelectCommand.Parameters.AddWithValue("@b", newKey);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                if (dt.Rows.Count == 1)
-                {
-                    KeyBar = Convert.ToInt32(dt.Rows[0]["barkey"].ToString());
-                }
             }
         }
 

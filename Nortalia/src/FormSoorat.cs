@@ -39,8 +39,6 @@ namespace Nortalia
         int IndexColumn=-1;
         int IndexRow=-1;
 
-        bool SooratSaved;
-
         #endregion //Declare
 
         #region Fill Grid
@@ -594,8 +592,7 @@ namespace Nortalia
             {
                 // Archives the sheet to the dated file before the quantities are cleared. Item
                 // names in column 1 are kept.
-                SaveSoorat();
-                if (!SooratSaved)
+                if (!SaveSoorat())
                     return;
                 for (int i = 0; i < SooratGridView.Rows.Count; i++)
                     for (int j = 2; j < SooratGridView.Columns.Count; j++)
@@ -728,9 +725,9 @@ namespace Nortalia
             return str;
         }
 
-        private void SaveSoorat()
+        /// <summary>Archives the sheet to a dated file and tells whether it was written.</summary>
+        private bool SaveSoorat()
         {
-            SooratSaved = false;
             
             if(SooratGridView.Columns.Count>2 && SooratGridView.Rows.Count>0)
             {
@@ -760,7 +757,7 @@ namespace Nortalia
                     StreamWriter sw = new StreamWriter(fs);
                     sw.Write(strSoorat);
                     sw.Close();
-                    SooratSaved = true;
+                    return true;
                 }
                 catch (Exception)
                 {
@@ -771,6 +768,7 @@ namespace Nortalia
             {
                 MessageBox.Show("صورت بار خالی است بنابراین صورت ذخیره نشد", "Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            return false;
         }
 
         private void btnLoad_Click(object sender, EventArgs e)

@@ -56,8 +56,9 @@ namespace TextRial
 
         private void txtNumber_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            // Commas must pass this check, because KeyUp writes them back into the text.
-            if (!(System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, "^[0-9,]*$") && (e.NewValue.Length <= 11 || e.NewValue.Length < txtNumber.Text.Length)))
+            // Commas must pass this check, because KeyUp writes them back into the text. Nine digits
+            // at most, the "123,456,789" that typing reaches, so a pasted number fits GetNumber.
+            if (!(System.Text.RegularExpressions.Regex.IsMatch(e.NewValue, "^[0-9,]*$") && e.NewValue.Replace(",", "").Length <= 9))
             {
                 e.Cancel = true;
             }

@@ -59,6 +59,14 @@ namespace Nortalia.Tests
             Assert.Equal("123,456,789", box.txtNumber.Text);
             Raise(box.txtNumber, "OnKeyUp", new KeyEventArgs(Keys.D0));
             Assert.Equal("123,456,789", box.txtNumber.Text);
+
+            // A pasted ten-digit number, which has no commas to count, is refused too, over the
+            // full box and over an empty one.
+            box.txtNumber.Text = "3000000000";
+            Assert.Equal("123,456,789", box.txtNumber.Text);
+            box.txtNumber.Text = "";
+            box.txtNumber.Text = "3000000000";
+            Assert.Equal(0, box.GetNumber());
         }
     }
 }

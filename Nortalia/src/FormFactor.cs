@@ -160,7 +160,7 @@ namespace Nortalia
 
         private void txtGheymat_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && (txtGheymat.Text.Replace(",", "").Length <= 7)))
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && (e.NewValue.Replace(",", "").Length <= 7)))
             {
                 e.Cancel = true;
             }

@@ -89,7 +89,7 @@ namespace Nortalia
         #region GheymatFormat
         private void txtGheymat_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (Regex.IsMatch(e.NewValue, "[0-9,]*") && txtGheymat.Text.Replace(",", "").Length <= 7)
+            if (Regex.IsMatch(e.NewValue, "[0-9,]*") && e.NewValue.Replace(",", "").Length <= 7)
             {
             }
             else

@@ -635,9 +635,9 @@ namespace Nortalia
 
         private void txtGheymat_TextChanging(object sender, TextChangingEventArgs e)
         {
-            // The length is checked on the text before the change, and it counts digits only,
-            // not the grouping commas.
-            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && txtGheymat.Text.Replace(",", "").Length <= 7))
+            // The length is checked on the text after the change, so a paste is held to it too,
+            // and it counts digits only, not the grouping commas.
+            if (!(Regex.IsMatch(e.NewValue, @"[0-9,]*") && e.NewValue.Replace(",", "").Length <= 7))
                 e.Cancel = true;
         }
 

@@ -106,7 +106,7 @@ namespace Nortalia
         }
         private void txtGheymat_TextChanging(object sender, TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*\z") || (txtGheymat.Text.Length > 10 && e.NewValue.Length > txtGheymat.Text.Length))
+            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*\z") || e.NewValue.Replace(",", "").Length > 9)
                 e.Cancel = true;
         }
         private void txtGheymat_KeyUp(object sender, KeyEventArgs e)

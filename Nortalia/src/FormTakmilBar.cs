@@ -97,7 +97,7 @@ namespace Nortalia
         }
         private void txtHagholAmal_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*$") || txtHagholAmal.Text.Length > 12) e.Cancel = true;
+            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*$") || e.NewValue.Replace(",", "").Length > 9) e.Cancel = true;
         }
 
         private void txtTakhfif_KeyPress(object sender, KeyPressEventArgs e)
@@ -125,7 +125,7 @@ namespace Nortalia
         }
         private void txtTakhfif_TextChanging(object sender, Telerik.WinControls.TextChangingEventArgs e)
         {
-            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*$") || txtTakhfif.Text.Length > 12) e.Cancel = true;
+            if (!Regex.IsMatch(e.NewValue, @"^[0-9,]*$") || e.NewValue.Replace(",", "").Length > 9) e.Cancel = true;
         }
 
         /// <summary>

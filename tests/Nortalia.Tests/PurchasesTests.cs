@@ -139,12 +139,15 @@ namespace Nortalia.Tests
             };
             lines.Enqueue(line);
             lines.Enqueue(line);
+            string pasted = null;
             lines.Enqueue(f =>
             {
                 TestKit.Get<RadTextBox>(f, "txtVaznKH").Text = "10";
                 TestKit.Get<RadTextBox>(f, "txtGheymat").Text = "50,000";
                 Click(f, "btnSabt");
                 Click(f, "btnSabt");
+                TestKit.Get<RadTextBox>(f, "txtGheymat").Text = "3000000000";
+                pasted = TestKit.Get<RadTextBox>(f, "txtGheymat").Text;
                 Click(f, "btnLaghv");
             });
 
@@ -178,6 +181,8 @@ namespace Nortalia.Tests
                 Assert.Equal("قیمت واحد خیلی زیاد است دوباره چک کنید", Assert.Single(dialogs.Messages));
                 Assert.Equal("1", Db("SELECT COUNT(*) FROM Factor"));
                 Assert.Empty(lines);
+                // A pasted ten-digit price is refused as a typed eighth digit is.
+                Assert.Equal("50,000", pasted);
 
                 // A newest line that an edit made the same as an earlier one stays when adding
                 // a line is cancelled.

@@ -194,6 +194,9 @@ namespace Nortalia.Tests
             {
                 using (FormForushBar line = TestKit.Open(new FormForushBar("سیب زرد", 1, 1)))
                 {
+                    // A pasted ten-digit price is refused as a typed eighth digit is.
+                    TestKit.Get<RadTextBox>(line, "txtGheymat").Text = "3000000000";
+                    Assert.Equal("", Text(line, "txtGheymat"));
                     FillLine(line, "100", "20000");
                     FillLine(line, "100", "500");
                     FillLine(line, "600", "5000");
@@ -207,6 +210,9 @@ namespace Nortalia.Tests
                 dialogs.Messages.Clear();
                 using (FormTakmilBar takmil = TestKit.Open(new FormTakmilBar(1, 1)))
                 {
+                    TestKit.Get<RadTextBox>(takmil, "txtHagholAmal").Text = "3000000000";
+                    TestKit.Get<RadTextBox>(takmil, "txtTakhfif").Text = "3000000000";
+                    Assert.Equal("|", Text(takmil, "txtHagholAmal") + "|" + Text(takmil, "txtTakhfif"));
                     TestKit.Get<RadTextBox>(takmil, "txtHagholAmal").Text = "50000";
                     Click(takmil, "btnSabt");
                 }

@@ -159,6 +159,8 @@ namespace Nortalia.Tests
                         fi.Text = "123,4567";
                         fi.Text = "1234567";
                         Assert.Equal("1234567", fi.Text);
+                        fi.Text = "3000000000";
+                        Assert.Equal("1234567", fi.Text);
                         Enter(f, "رضا", "0.5", "30001", "1");
                     });
                     Assert.Equal(1114999, Number("SELECT gheymatForush FROM HesabAnbar"));
@@ -185,6 +187,8 @@ namespace Nortalia.Tests
                     RadTextBox amount = TestKit.Get<RadTextBox>(kharj, "txtGheymat");
                     amount.Text = "12,345,6789";
                     amount.Text = "123456789";
+                    Assert.Equal("123456789", amount.Text);
+                    amount.Text = "3000000000";
                     Assert.Equal("123456789", amount.Text);
                     amount.Text = "50,000";
                     TestKit.Get<RadTextBox>(kharj, "txtInfo").Text = "کارگر";
